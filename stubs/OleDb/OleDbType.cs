@@ -1,4 +1,4 @@
-// Stand-in for System.Data.OleDb.OleDbType on SQLite (Mono.Data.Sqlite), see /work/shared/DESIGN.md
+// Stand-in for System.Data.OleDb.OleDbType on SQLite (Mono.Data.Sqlite), see the project's shared/DESIGN.md
 // "The database: OleDb -> SQLite stand-in". Only the members the code names, with their OleDb values.
 namespace System.Data.OleDb
 {
