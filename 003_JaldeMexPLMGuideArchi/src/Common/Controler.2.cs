@@ -5,16 +5,16 @@ namespace JaldeMex.PLM.GuideArchi.Common
     /// <summary>
     /// Empty subclasses that only chain Controler through distinct type names.
     /// </summary>
-    public class TabControl : Controler
+    public class TabControler : Controler
     {
-        public TabControl()
+        public TabControler()
             : base()
         {
 
         }
     }
 
-    public class TabControlMainDistribution : TabControl
+    public class TabControlMainDistribution : TabControler
     {
         public TabControlMainDistribution()
             : base()

@@ -13,7 +13,14 @@ namespace JaldeMex.PLM.GuideArchi.Common
     {
         ProjectPrescription,
         ProjectServiceA,
-        ProjectServiceB
+        ProjectServiceB,
+        // Variants with no counterpart above; no code sets them.
+        BtoA, BYPASS, Expert, Protection, RetroFit,
+        // Other names of the three types. FULL_APPLI, the type the program sets, is the full
+        // application (traditional and critical power), ServiceB.
+        ApplicationA = ProjectPrescription, Tra = ProjectPrescription, TraditionalApplication = ProjectPrescription, ApplicationMessagerieType = ProjectPrescription,
+        ApplicationService_A = ProjectServiceA, Id_Spec = ProjectServiceA, EDAApplication = ProjectServiceA, ApplicationServicesType = ProjectServiceA,
+        ApplicationService_B = ProjectServiceB, Cp_Sol = ProjectServiceB, CriticalPowerApplication = ProjectServiceB, Prescription_et_services = ProjectServiceB, FULL_APPLI = ProjectServiceB
     }
 
     /// <summary>
@@ -24,7 +31,16 @@ namespace JaldeMex.PLM.GuideArchi.Common
     {
         OfferTraditional,
         OfferCriticalPower,
-        Unknown
+        Unknown,
+        // Approaches with no counterpart above; no code sets them.
+        Accompanied_Mode, BuildingConnector, CrossConnector, Exploitation, HDZ, Renovation, Retrofit, VDI,
+        // Other names of the three approaches.
+        Approach1 = OfferTraditional, ApproachByTechnology = OfferTraditional, AutomaticDesign = OfferTraditional, ClassicLevelOfService = OfferTraditional,
+        Functional = OfferTraditional, NEW = OfferTraditional, Technical = OfferTraditional, Technological = OfferTraditional, TRAD = OfferTraditional,
+        Trad = OfferTraditional, TraditionalApplication = OfferTraditional, TraditionalBasketApproach = OfferTraditional, value = OfferTraditional,
+        CP = OfferCriticalPower, criticalPower = OfferCriticalPower, CriticalPowerApplication = OfferCriticalPower, GUIDE_EDA = OfferCriticalPower, IDEA = OfferCriticalPower,
+        mobileUsers = OfferCriticalPower, ReadyToUseSolution = OfferCriticalPower, ServicesApproach = OfferCriticalPower, WIZARD = OfferCriticalPower,
+        ApproachTypeNotValid = Unknown, Blank = Unknown, NoApproach = Unknown, NONE = Unknown, notDefined = Unknown, NotDefined = Unknown, Notset = Unknown, Unselected = Unknown
     }
 
     public enum BackupPowerSupply
@@ -53,7 +69,8 @@ namespace JaldeMex.PLM.GuideArchi.Common
     /// </summary>
     public enum CircuitTypeList
     {
-        CircuitStandard, CircuitAdditional
+        CircuitStandard, CircuitAdditional,
+        FromDataBase = CircuitStandard, Added = CircuitAdditional, addedFeeder = CircuitAdditional
     }
     /// <summary>
     /// Event delegate passed when changing a solution approach.
@@ -108,7 +125,22 @@ namespace JaldeMex.PLM.GuideArchi.Common
         ModelesSecondLevel = 19,
         Eula = 20,
         Home = 21,
-        Help = 22
+        Help = 22,
+        /// <summary>
+        /// Documents folder; it has no StringKeyPath entry.
+        /// </summary>
+        Documents = 23,
+        // Other names of the paths above.
+        Empty_Key_Path = NoPath, NONE = NoPath,
+        ApplicationDataPath = MainDistribution_Image, ApplicationGuideArchiSynthesisImage = MainDistribution_Image, ARCHITECTURE_GUIDE_PICTURE = MainDistribution_Image,
+        ArchitectureGuideImage = MainDistribution_Image, ImagePath = MainDistribution_Image, IMAGES = MainDistribution_Image,
+        ARCHITECTURE_GUIDE_DIRECTORY = MainDistribution_Desc, ArchitectureGuide = MainDistribution_Desc, ARCHITECTURE_RTF = MainDistribution_Desc,
+        Img = Topology_Image, ACTIVITY_RTF = Activity_Desc, Rtf = Activity_Desc,
+        TRAD_JPEG_DIAGRAM = Proposed_Image, TRADS = Proposed_Image, TRAD_RTF_DESCRIPTION = Proposed_Desc, TRADS_RTF = Proposed_Desc,
+        DiagramCPCircuits = Circuit_Image, DescriptionCPCircuits = Circuit_Desc,
+        KeyPathFileEquipment = Equipement_Image, LibraryKeyPath = Equipement_Image, MainDistributionApplicationImage = Equipement_Image,
+        KeyPathFileDB = Equipement_Detail, MainDistributionApplicationRtf = Equipement_Detail, ProjectKeyPath = Equipement_Detail, Path = Equipement_Spec,
+        PICTURE_Examples = Example_Image, DOCUMENT_Examples = Example_Desc, IMAGE_PATH = Home, PdfHelp = Help
     }
 
     /// <summary>
@@ -116,7 +148,8 @@ namespace JaldeMex.PLM.GuideArchi.Common
     /// </summary>
     public enum ImageResolutionList
     {
-        Normal, Small
+        Normal, Small,
+        normal = Normal, small = Small
     }
 
     /// <summary> 
@@ -124,7 +157,9 @@ namespace JaldeMex.PLM.GuideArchi.Common
     /// </summary>
     public enum SolutionConnectedTo
     {
-        utility, privateNetwork, unKnown
+        utility, privateNetwork, unKnown,
+        HVB,
+        LOAD_PLANNING = utility, OPPA = utility, SolutionConnectedTo_Utility = utility, Upstream = utility, Utility = utility, GenSet = privateNetwork
     }
 
     /// <summary>
@@ -142,7 +177,16 @@ namespace JaldeMex.PLM.GuideArchi.Common
         mainDistribution,
         mainDistribution_2,
         subdistribution,
-        synthesis
+        synthesis,
+        // Other names of the levels above, used by the pages.
+        Basic = home,
+        Connection = project, LevelProject = project,
+        BUILDING = mainDistribution, ConnectionTypeParametersDefined = mainDistribution, Distribution = mainDistribution, DistributionConfirmed = mainDistribution,
+        InterBuildingCP = mainDistribution, LevelMainDistribution = mainDistribution, MainDistribution = mainDistribution, MainLvDistri = mainDistribution, Overall = mainDistribution,
+        BuildingParametersDefined = mainDistribution_2, CabinetCapacity = mainDistribution_2, LoadsEntered = mainDistribution_2, MAIN_DISTRIBUTION_ARCHITECTURES_AND_ROOM_REQUIREMENTS = mainDistribution_2,
+        MAIN_DISTRIBUTION_ARCHITECTURES_AND_SERVICES = mainDistribution_2, MAIN_DISTRIBUTION_SUPPLY = mainDistribution_2, ProtectionDevicesDefined = mainDistribution_2,
+        LevelCashFlowAndSynthesis = subdistribution, LevelSubDistribution = subdistribution, SubDistributioPageLevel = subdistribution, SubDistributionConfirmed = subdistribution,
+        APPLICATION_SOLUTION = synthesis, Downstream_Distribution_Information = synthesis, LevelSynthesis = synthesis, SynthesisSolutionPageLevel = synthesis
     }
 
     /// <summary>
@@ -150,7 +194,15 @@ namespace JaldeMex.PLM.GuideArchi.Common
     /// </summary>
     public enum SolutionTopology
     {
-        crossOverBuildings, singleSeveralFloorsBuilding, singleFloorBuilding, unKnown
+        crossOverBuildings, singleSeveralFloorsBuilding, singleFloorBuilding, unKnown,
+        // Topologies with no counterpart above.
+        InterConnectorAndCrossConnector, LargeDistributedZone, MAIN_SUBDISTRIBUTION, OneBuilding, OneBuilding_InterBuildingCP, SmallZone, SolutionTopology_MVPower,
+        // Other names of the topologies above.
+        COB = crossOverBuildings, COB_SingleFloorBuilding = crossOverBuildings, CrossOver = crossOverBuildings, CrossOverBuilding = crossOverBuildings,
+        INTER_BUILDINGS = crossOverBuildings, InterConnector = crossOverBuildings,
+        CrossOverSeveralFloors = singleSeveralFloorsBuilding, MultistoreysBuilding = singleSeveralFloorsBuilding, SEVERAL_FLOORS = singleSeveralFloorsBuilding,
+        SeveralFloorBuilding = singleSeveralFloorsBuilding, SeveralFloors = singleSeveralFloorsBuilding,
+        SINGLE_FLOOR = singleFloorBuilding, SingleFloor = singleFloorBuilding, SingleFloorBuilding = singleFloorBuilding, None = unKnown
     }
 
     /// <summary>
@@ -158,7 +210,8 @@ namespace JaldeMex.PLM.GuideArchi.Common
     /// </summary>
     public enum TechnologyType
     {
-        BusbarTrunk, LvSwitchb, unKnown
+        BusbarTrunk, LvSwitchb, unKnown,
+        BTS = BusbarTrunk, LvBhs = BusbarTrunk, LvBusbarTrunking = BusbarTrunk, LV = LvSwitchb, Switchgear = LvSwitchb
     }
 
     /// <summary>

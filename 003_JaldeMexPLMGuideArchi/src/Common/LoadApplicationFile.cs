@@ -277,7 +277,7 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
         /// <summary>
         /// Any exception, including a missing or unreadable file, is swallowed and the method
-        /// returns null. Image.FromFile keeps the file locked while the returned image is alive.
+        /// returns null. The image is read through a stream, so the file is not kept locked.
         /// </summary>
         public Image LoadJpgInPicture(string NameFile, EnumKeyPath KeyPath, ApproachTypeList Approach)
         {
@@ -290,7 +290,7 @@ namespace JaldeMex.PLM.GuideArchi.Common
                 
                 if (myFilePath != null && File.Exists(myFilePath))
                 {
-                    myImage = Image.FromFile(myFilePath);
+                    myImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(myFilePath)));
                     
                 }
             }
@@ -317,7 +317,7 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
                 if (myFilePath != null && File.Exists(myFilePath))
                 {
-                    myImage = Image.FromFile(myFilePath);
+                    myImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(myFilePath)));
                 }
             }
             catch

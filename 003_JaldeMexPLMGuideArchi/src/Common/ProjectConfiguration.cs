@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.IO;
 using System.Security.Permissions;
-using BrickWrapper;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 

@@ -235,11 +235,11 @@ namespace JaldeMex.PLM.GuideArchi.Report
                         // other pictures stay at 100 %.
                         if (tag == "<JPEG_Diagram_Main Distribution>")
                         {
-                            _InsertImageFromMemory(jpgFilePath, System.Drawing.Image.FromFile(jpgFilePath), false, "70", "70");
+                            _InsertImageFromMemory(jpgFilePath, System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(jpgFilePath))), false, "70", "70");
                         }
                         else
                         {
-                            _InsertImageFromMemory(jpgFilePath, System.Drawing.Image.FromFile(jpgFilePath), false);
+                            _InsertImageFromMemory(jpgFilePath, System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(jpgFilePath))), false);
                         }
                     }
                     else

@@ -11,18 +11,11 @@ using System.Xml.XPath;
 using System.Diagnostics;
 
 using JaldeMex.PLM.GuideArchi.Common;
-using JaldeMex.PLM.GuideArchi.Ckeyget;
 
 
-using JaldeMex.PLMWS.UtilCore.Collaborative;
-using JaldeMex.PLMWS.UtilCore.Collaborative.Component;
 using Microsoft.Office.Interop.Word;
 using System.Runtime.InteropServices;
 
-using JaldeMex.PLM.GuideArchi.Common.Entities.Solution;
-using JaldeMex.PLM.GuideArchi.Common.Entities.Project;
-using JaldeMex.PLM.GuideArchi.Common.ApplicationExceptions;
-using JaldeMex.PLM.GuideArchi.Common.Utilities;
 using System.Windows;
 
 
@@ -35,7 +28,7 @@ namespace JaldeMex.PLM.GuideArchi.Report
 			
 			// The two topology blocks are exact complements, so CROSSOVER and NOCROSSOVER always
 			// receive opposite flags and exactly one of the two sections survives.
-			if (infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType == TopologyTypeList.DoubleEnded)
+			if (infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType == SolutionTopology.crossOverBuildings)
             {
                 _TXTextControl.ConvertIfTag("CROSSOVER", true);
                 _TXTextControl.ConvertIfTag("NOCROSSOVER", false);
@@ -43,7 +36,7 @@ namespace JaldeMex.PLM.GuideArchi.Report
 
             }
 
-            if ((infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType != TopologyTypeList.DoubleEnded))
+            if ((infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType != SolutionTopology.crossOverBuildings))
             {
                 _TXTextControl.ConvertIfTag("CROSSOVER", false);
                 _TXTextControl.ConvertIfTag("NOCROSSOVER", true);

@@ -4,7 +4,7 @@ using JaldeMex.PLM.GuideArchi.Common;
 
 namespace JaldeMex.PLM.GuideArchi.Report
 {
-    public class ReportBuilder
+    public partial class ReportBuilder
     {
         /// <summary>
         /// Maps a report marker to the table, id column, file name column and id value that locate

@@ -37,6 +37,59 @@ namespace JaldeMex.PLM.GuideArchi.Report
             
         }
 
+        /// <summary>
+        /// Fills _SelectedEquipementArray with one row {label, equipment id, chapter id} per
+        /// equipment selected for the report, and the four level flags read by
+        /// _PutTechnicalSpecification. The chapter id of a main distribution equipment is its
+        /// level key ("1" to "4"); the one of a circuit equipment is the circuit technology type
+        /// id (LV_SWITCHB or BUSBAR_TRUNK).
+        /// </summary>
+        private void _GenerateSelectedEquipementArray()
+        {
+            SolutionConfiguration solution = infoApplication.ProjectConfiguration.CurrentSolution;
+            int size = 0;
+            foreach (MainDistributionLevelConfiguration level in solution.MainDistributionLevelConfigurationCollection.Values)
+                size += level.EquipmentConfigurationCollection.Count;
+            foreach (CircuitConfiguration circuit in solution.AddedCircuitConfigurationCollection.Values)
+                size += circuit.EquipmentConfigurationCollection.Count;
+            string[,] array = new string[size, 3];
+            int index = 0;
+            for (int level = 1; level <= 4; level++)
+            {
+                if (!solution.MainDistributionLevelConfigurationCollection.ContainsKey(level.ToString()))
+                    continue;
+                foreach (EquipmentConfiguration equipment in solution.MainDistributionLevelConfigurationCollection[level.ToString()].EquipmentConfigurationCollection.Values)
+                {
+                    if (equipment.ReportSelectedFlag == true)
+                    {
+                        array[index, 0] = equipment.EquipmentLabel;
+                        array[index, 1] = equipment.EquipmentId;
+                        array[index, 2] = level.ToString();
+                        index++;
+                    }
+                }
+            }
+            foreach (CircuitConfiguration circuit in solution.AddedCircuitConfigurationCollection.Values)
+            {
+                foreach (EquipmentConfiguration equipment in circuit.EquipmentConfigurationCollection.Values)
+                {
+                    if (equipment.ReportSelectedFlag == true)
+                    {
+                        array[index, 0] = equipment.EquipmentLabel;
+                        array[index, 1] = equipment.EquipmentId;
+                        array[index, 2] = circuit.TechnologyTypeId;
+                        index++;
+                    }
+                }
+            }
+            // An equipment selected at several places is listed once, under its first chapter.
+            _SelectedEquipementArray = FinalizeArray(array, index);
+            _MVHasSelectedEquipment = GetEquipementCountAndSelected(1) > 0;
+            _MVLVHasSelectedEquipment = GetEquipementCountAndSelected(2) > 0;
+            _MainLVswitchboardHasSelectedEquipment = GetEquipementCountAndSelected(3) > 0;
+            _MainLVdistributionHasSlectedEquipment = GetEquipementCountAndSelected(4) > 0;
+        }
+
         public string GetElementUPSBody()
         {
             //find startTag
@@ -373,7 +426,7 @@ namespace JaldeMex.PLM.GuideArchi.Report
         {
             // The prescription approach has its own report layout. Every other approach uses the
             // service report.
-            if (infoApplication.ProjectConfiguration.CurrentSolution.Approach == RequirementsApproach.PRESCRIPTION)
+            if (infoApplication.ProjectConfiguration.CurrentSolution.Approach == ApproachTypeList.OfferTraditional)
                 this.GenerateReportPrescription();
             else
                 this.GenerateReportService_A();

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Resources;
 using TXTextControl;
-using JaldeMex.PLM.GuideArchi.Common.infoApplication;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace JaldeMex.PLM.GuideArchi.Report

@@ -6,7 +6,6 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace JaldeMex.PLM.GuideArchi.Report
 {
-    using JaldeMex.PLM.GuideArchi.Common.infoApplication;
 
     /// <summary>
     /// 回路デトリビューション図へのTab配置
