@@ -31,9 +31,12 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                 this.Size = new Size(infoApplication.FormPrincipal.Size.Width, infoApplication.FormPrincipal.Size.Height);
             }
 
-            //rounded corners
-            int region = CreateRoundRectRgn(0, 0, this.Width, this.Height, 10, 10);
-            SetWindowRgn(this.Handle.ToInt32(), region, true);
+            //rounded corners (the Win32 region calls exist only on Windows; elsewhere the corners stay square)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                int region = CreateRoundRectRgn(0, 0, this.Width, this.Height, 10, 10);
+                SetWindowRgn(this.Handle.ToInt32(), region, true);
+            }
         }
     }
 }

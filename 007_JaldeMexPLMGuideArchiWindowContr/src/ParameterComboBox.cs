@@ -331,11 +331,17 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
 
         /// <summary>
         /// Runs on every index change, including ones made in code, so a later commit of that same
-        /// value is not raised again.
+        /// value is not raised again. A change made while the list is dropped down is the user's
+        /// choice and its commit may follow it (Mono raises the commit after the index change), so
+        /// the stored value is then left for the commit to compare and update.
         /// </summary>
         private void ComboBox_SelectedIndexChanged(Object sender, EventArgs e)
         {
-            if (this.ComboBoxInsideControl.SelectedValue != null)
+            if (this.ComboBox.DropDownStyle != ComboBoxStyle.Simple && this.ComboBox.DroppedDown)
+            {
+                // Left to the commit, which compares with the value before the choice.
+            }
+            else if (this.ComboBoxInsideControl.SelectedValue != null)
             {
                 _strOldSelectedValue = this.ComboBoxInsideControl.SelectedValue.ToString();
             }

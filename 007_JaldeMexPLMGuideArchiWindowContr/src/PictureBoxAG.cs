@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using JaldeMex.PLM.GuideArchi.Localization;
 using JaldeMex.PLM.GuideArchi.Common;
-using JaldeMex.PLM.GuideArchi.Skin;
 
 namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
 {

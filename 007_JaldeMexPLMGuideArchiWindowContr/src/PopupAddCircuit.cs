@@ -261,6 +261,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Popup";
             this.TopMost = true;
+            this.Load += new EventHandler(this.Form_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -371,14 +371,14 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         private void _SynchronizeSolutionChoicesWithSolutionConfigurationPrescritionByAdding(ref SolutionConfiguration solution)
         {
             //adding topology group
-            if (solution.ConfirmedLevel >= ChoiceConfirmedLevelTypeList.ChoiceTopologyConfirmed && solution.TopologyId != null)
+            if (solution.ConfirmedLevel >= SolutionLevel.project && solution.TopologyId != null)
             {
                 this.AddGroupToSolution(solution.SolutionName, this.FormatParameterValueTextInTreeView(solution.TopologyId.ToString(), "TopologyId", solution.TopologyLabel), false);
                 if (solution.ActivityId != null)
                 {
                     this.AddChoiceToSolution(solution.SolutionName, this.FormatParameterValueTextInTreeView(solution.ActivityId, "ActivityId", solution.ActivityLabel), false);
                     //adding connection group and choices
-                    if (solution.ConfirmedLevel >= ChoiceConfirmedLevelTypeList.ChoiceActivityConfirmed && solution.ConnectedToId != null)
+                    if (solution.ConfirmedLevel >= SolutionLevel.project && solution.ConnectedToId != null)
                     {
                         this.AddGroupToSolution(solution.SolutionName, this.FormatParameterValueTextInTreeView(solution.ConnectedToId, "ConnectedToId", solution.ConnectedToLabel), false);
                         if (solution.ConnectionTypeId != null)
@@ -451,13 +451,13 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         private void _SynchronizeSolutionChoicesWithSolutionConfigurationServiceAByAdding(ref SolutionConfiguration solution)
         {
             //adding topology group
-            if (solution.ConfirmedLevel >= ChoiceConfirmedLevelTypeList.ChoiceTopologyConfirmed && solution.TopologyId != null)
+            if (solution.ConfirmedLevel >= SolutionLevel.project && solution.TopologyId != null)
             {
                 this.AddGroupToSolution(solution.SolutionName, this.FormatParameterValueTextInTreeView(solution.TopologyId.ToString(), "TopologyId", solution.TopologyLabel), false); if (solution.ActivityId != null)
                 {
                     this.AddChoiceToSolution(solution.SolutionName, this.FormatParameterValueTextInTreeView(solution.ActivityId, "ActivityId", solution.ActivityLabel), false);
                     //adding connection group and choices
-                    if (solution.ConfirmedLevel >= ChoiceConfirmedLevelTypeList.ChoiceActivityConfirmed && solution.ConnectedToId != null)
+                    if (solution.ConfirmedLevel >= SolutionLevel.project && solution.ConnectedToId != null)
                     {
                         this.AddGroupToSolution(solution.SolutionName, this.FormatParameterValueTextInTreeView(solution.ConnectedToId, "ConnectedToId", solution.ConnectedToLabel), false);
                         if (solution.ConnectionTypeId != null)

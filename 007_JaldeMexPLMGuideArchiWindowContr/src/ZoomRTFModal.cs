@@ -2,14 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using JaldeMex.PLM.GuideArchi.Common;
-using JaldeMex.PLM.GuideArchi.Globalization;
-using JaldeMex.PLM.GuideArchi.PICCCommand;
-using JaldeMex.PLM.GuideArchi.PICCInterface;
-using JaldeMex.PLM.GuideArchi.PICCWsNavigation;
 using JaldeMex.PLM.GuideArchi.WindowControlLibrary;
 using JaldeMex.PLM.GuideArchi.Report;
-using JaldeMex.PLM.GuideArchi.Localization;
-using JaldeMex.PLM.GuideArchi.Skin;
 
 namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
 {

@@ -1,0 +1,18 @@
+namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
+{
+    /// <summary>
+    /// The circuit name popup of PopupAddCircuit, titled for renaming a circuit. Item holds the
+    /// name: the caller fills in the current one and reads back the new one.
+    /// </summary>
+    public class PopupRenameCircuit : PopupAddCircuit
+    {
+        public PopupRenameCircuit()
+        {
+            this.Titre = "Rename circuit";
+            if (Common.infoApplication.UtilFunctionsDatabase != null)
+            {
+                this.Titre = Common.infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.Titre, "SUB_BUTTON_RENAMECIRCUIT");
+            }
+        }
+    }
+}
