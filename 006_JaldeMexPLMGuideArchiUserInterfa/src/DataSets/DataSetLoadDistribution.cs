@@ -1,0 +1,16 @@
+using System.Data;
+
+namespace JaldeMex.PLM.GuideArchi.UserInterface
+{
+    /// <summary>Load distribution choices of the sub-distribution one-line diagram.</summary>
+    public class DataSetLoadDistribution : TypedDataSet
+    {
+        public TypedTable<DataRow> Load_Distribution { get; }
+
+        public DataSetLoadDistribution() : base("DataSetLoadDistribution")
+        {
+            Load_Distribution = AddTable("Load_Distribution", "Load_Distribution_ID", "Label", "Label_Id", "Label_lg", "Label_en")
+                .With<int>("Displaying_Order");
+        }
+    }
+}

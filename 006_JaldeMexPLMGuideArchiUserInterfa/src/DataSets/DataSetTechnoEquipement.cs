@@ -1,0 +1,18 @@
+using System.Data;
+
+namespace JaldeMex.PLM.GuideArchi.UserInterface
+{
+    /// <summary>Equipment details found by id (SubDistributionTechnologyChoiceUserControl).</summary>
+    public class DataSetTechnoEquipement : TypedDataSet
+    {
+        public TypedTable<DataRow> Equipement { get; }
+
+        public DataSetTechnoEquipement() : base("DataSetTechnoEquipement")
+        {
+            Equipement = AddTable("Equipement", "Equipment_ID", "Label", "RTF_Description", "JPEG_Diagram", "RTF_Spec", "TRAD_Withdrawbility", "TRAD_Form")
+                .With<int>("TRAD_Max_IS", "TRAD_Max_IP", "TRAD_Max_IK")
+                .With<bool>("RTF_Desc_Small_Size")
+                .Key("Equipment_ID");
+        }
+    }
+}
