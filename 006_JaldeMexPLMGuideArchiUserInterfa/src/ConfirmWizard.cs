@@ -38,7 +38,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 
         private void Wizard_Load(object sender, EventArgs e)
         {
-            FormPrincipal formPrincipal = infoApplication.FormPrincipal;
+            Form formPrincipal = infoApplication.FormPrincipal;
         }
 
         private void panel4_MouseDown(object sender, MouseEventArgs e)

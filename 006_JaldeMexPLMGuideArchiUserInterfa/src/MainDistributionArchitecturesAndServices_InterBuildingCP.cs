@@ -8,7 +8,6 @@ using System.Resources;
 using System.Windows.Forms;
 using JaldeMex.PLM.GuideArchi.Common;
 using JaldeMex.PLM.GuideArchi.Report;
-using JaldeMex.PLM.GuideArchi.Survey;
 using JaldeMex.PLM.GuideArchi.WindowControlLibrary;
 using TXTextControl;
 

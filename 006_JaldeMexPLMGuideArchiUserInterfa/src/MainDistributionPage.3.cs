@@ -2,20 +2,15 @@ using System;
 using System.Windows.Forms;
 using System.Text;
 using JaldeMex.PLM.GuideArchi.WindowControlLibrary;
-using JaldeMex.PLM.GuideArchi.Diagram;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using JaldeMex.PLM.GuideArchi.Common;
 using System.Data;
 using JaldeMex.PLM.GuideArchi.UserInterface.Properties;
-using DesignDiagramData;
-using DatabaseData;
 using System.Drawing;
 using JaldeMex.PLM.GuideArchi.Report;
 using System.Drawing.Drawing2D;
-using DesignDiagramData.Visitor;
 using TXTextControl;
-using DesignDiagramData.Logical;
 using System.Drawing.Imaging;
 
 namespace JaldeMex.PLM.GuideArchi.UserInterface

@@ -5,15 +5,7 @@ using System.Windows.Forms;
 using TXTextControl;
 
 using JaldeMex.PLM.GuideArchi.Common;
-using JaldeMex.PLM.GuideArchi.Common.Manager.ProjectConfigManager;
-using JaldeMex.PLM.GuideArchi.Common.Features;
-using JaldeMex.PLM.GuideArchi.Common.Features.Manager;
-using JaldeMex.PLM.GuideArchi.Common.Manager;
-using JaldeMex.PLM.GuideArchi.Common.Manager.Localization;
 using JaldeMex.PLM.GuideArchi.UserInterface;
-using JaldeMex.PLM.GuideArchi.UserInterface.UserControls;
-using JaldeMex.PLM.GuideArchi.UserInterface.Manager;
-using JaldeMex.PLM.GuideArchi.Common.Manager.Header;
 
 namespace JaldeMex.PLM.GuideArchi.UserInterface
 {

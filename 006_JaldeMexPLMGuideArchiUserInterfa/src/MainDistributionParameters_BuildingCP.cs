@@ -270,7 +270,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 this.oleDbDataAdapter_Extensibility.Fill(this.dataSet_Extensibility);
 
                 this.parameterComboBox_Extensibility.ComboBoxInsideControl.DataSource = this.dataSet_Extensibility.Extensibility;
-                this.parameterComboBox_Extensibility.ComboBoxInsideControl.ValueMember = "Extensibilty_ID";
+                this.parameterComboBox_Extensibility.ComboBoxInsideControl.ValueMember = "Extensibility_ID";
                 this.parameterComboBox_Extensibility.ComboBoxInsideControl.DisplayMember = "Label";
 
             }

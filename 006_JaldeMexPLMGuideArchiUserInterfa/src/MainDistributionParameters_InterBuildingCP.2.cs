@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using JaldeMex.PLM.GuideArchi.Common;
-using JaldeMex.Window.Control;
 
 namespace JaldeMex.PLM.GuideArchi.UserInterface
 {
@@ -169,7 +168,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     {
                         pictureBox_ConnectionType.Image =
                        infoApplication.loadApplicationFile.LoadJpgInPicture
-                       (dataSet_ConnectionType.Tables["Connection_Type_Utility"].Rows[parameterComboBox_ConnectionType.ComboBoxInsideControl.SelectedIndex]["CP_JPEG_Diagram"].ToString(), EnumKeyPath.ImagePath);
+                       (dataSet_ConnectionType.Tables["Connection_Type_Utility"].Rows[parameterComboBox_ConnectionType.ComboBoxInsideControl.SelectedIndex]["CP_JPEG_Diagram"].ToString(), EnumKeyPath.ImagePath, infoApplication.ProjectConfiguration.CurrentSolution.Approach);
 
                     }
                     else
@@ -180,7 +179,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         // query exactly.
                         pictureBox_ConnectionType.Image =
                      infoApplication.loadApplicationFile.LoadJpgInPicture
-                     (dataSet_ConnectionType.Tables["Architecture_Locale"].Rows[parameterComboBox_ConnectionType.ComboBoxInsideControl.SelectedIndex]["JPEG_Diagram_Main Distribution"].ToString(), EnumKeyPath.ImagePath);
+                     (dataSet_ConnectionType.Tables["Architecture_Locale"].Rows[parameterComboBox_ConnectionType.ComboBoxInsideControl.SelectedIndex]["JPEG_Diagram_Main Distribution"].ToString(), EnumKeyPath.ImagePath, infoApplication.ProjectConfiguration.CurrentSolution.Approach);
                     }
 
                     dataSet_EnergyAvailability.Clear();

@@ -59,9 +59,9 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 ((Mainform)JaldeMex.PLM.GuideArchi.Common.infoApplication.FormPrincipal).ucTabMain.EnableTabSubDistribution = false;
             }
             // The handler is null when nothing subscribed, and invoking it then would throw.
-            if (this.ix != null)
+            if (this.ConfirmSelectionMainDistributionParametersEvent != null)
             {
-                this.ix(this, null);
+                this.ConfirmSelectionMainDistributionParametersEvent(this, null);
             }
             // Only the OneBuilding topology marks sub-distribution for confirmation.
             if (project.CurrentSolution.SolutionTopologyType == JaldeMex.PLM.GuideArchi.Common.SolutionTopology.OneBuilding)

@@ -18,6 +18,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         private ApproachTypeList _MemorizeCurrentSolutionApproach;
         private EventHandler ConfirmSelectionMainDistributionParametersEvent;
         private EventHandler DisableConfirmSelectionMainDistributionParametersEvent;
+        public event EventHandler cellarContinueEvent;
         private bool _IsSolutionModified;
         public JaldeMex.PLM.GuideArchi.Common.SolutionLevel _PageLevel;
         private int solNumber;

@@ -118,7 +118,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         }
 
         #region TabControl
-        public TabControl TabMain
+        public System.Windows.Forms.TabControl TabMain
         {
             get
             {

@@ -334,9 +334,12 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             {
                 // Rounds the window corners with 10 px ellipses over the size at load time. Once
                 // SetWindowRgn succeeds, the system owns the region handle, so it is not deleted
-                // here.
-                hRgn = CreateRoundRectRgn(0, 0, this.Width, this.Height, 10, 10);
-                SetWindowRgn((int)this.Handle, hRgn, true);
+                // here. The Win32 region calls exist only on Windows; elsewhere the corners stay square.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                {
+                    hRgn = CreateRoundRectRgn(0, 0, this.Width, this.Height, 10, 10);
+                    SetWindowRgn((int)this.Handle, hRgn, true);
+                }
 
                 this.ucTabMain.SynchronizeLoadedParametersSolutionConfigurationWithTabControl();
             }
@@ -593,14 +596,14 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         }
 
         /// <summary>
-        /// Waits until the splash has been up at least _MinAmountOfSplashTime_ms, then closes it.
-        /// With the defaults, the check runs every 500 / 4 = 125 ms.
+        /// Waits until the splash is shown and has been up at least _MinAmountOfSplashTime_ms, then
+        /// closes it. With the defaults, the check runs every 500 / 4 = 125 ms.
         /// </summary>
         private void EndLoadSplash()
         {
             if (this._Splash != null)
             {
-                while (this._Splash.GetUpMilliseconds()<this._MinAmountOfSplashTime_ms || (this._Splash.SplashLoaded = false))
+                while (this._Splash.GetUpMilliseconds()<this._MinAmountOfSplashTime_ms || (this._Splash.SplashLoaded == false))
                 {
                         System.Threading.Thread.Sleep(this._MinAmountOfSplashTime_ms / 4);
                 }

@@ -4,11 +4,6 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 {
     partial class SubDistributionOneLineDiagramChoicesUserControl
     {
-        /// <summary> 
-        /// Variable nécessaire au concepteur.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Code généré par le Concepteur de composants
 
         private void InitializeComponent()
@@ -1463,111 +1458,6 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         }
 
         #endregion
-        private System.Windows.Forms.Label labelPnlDiagramCharacteristics;
-        private System.Windows.Forms.Label labelPnlDiagramCharacteristicsCut;
-        private System.Windows.Forms.Label labelPnlDiagramCharacteristicsDouble;
-        private System.Windows.Forms.Label labelPnlDiagramCharacteristicsDisturbance;
-        private System.Windows.Forms.Panel panelDiagramSelectedCaracteristics;
-        private System.Data.OleDb.OleDbConnection oleDbConnectionTRAD;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand1;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterFlexibility;
-        private DataSetFlexibility dataSetFlexibility;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand2;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterLoadDistribution;
-        private DataSetLoadDistribution dataSetLoadDistribution;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand3;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterCutSensitiveness;
-        private DataSetCutSensitiveness dataSetCutSensitiveness;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand4;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterDisturbanceSensitiveness;
-        private DataSetDisturbanceSensitiveness dataSetDisturbanceSensitiveness;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand5;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterDoubleConnectionRequired;
-        private DataSetDoubleConnectionRequired dataSetDoubleConnectionRequired;
-        private System.Windows.Forms.Label labelPnlDiagramDistribution;
-        private System.Windows.Forms.Label labelPnlDiagramBackup;
-        private System.Windows.Forms.Label labelPnlDiagramCircuit;
-        private System.Windows.Forms.PictureBox pictureBoxPnlDiagramArrowDown;
-        private System.Windows.Forms.PictureBox pictureBoxPnlDiagramUnderligne3;
-        private System.Windows.Forms.PictureBox pictureBoxPnlDiagram;
-        private System.Windows.Forms.PictureBox pictureBoxPnlDiagramUnderligne1;
-        public System.Windows.Forms.Label labelPnlDiagramProposal;
-        private System.Windows.Forms.Label labelPnlDiagramDefault;
-        private System.Windows.Forms.Label labelLoadDistribution;
-        private System.Windows.Forms.Label labelFlexibility;
-        private System.Windows.Forms.PictureBox pictureBoxPnlDiagramSeparator1;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand6;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterTRADDistributionPrincipleSelection;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand7;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterTRADCircuitConfigurationSelection;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand8;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterTRADBackupPowerSupplySelection;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand9;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterTRADUpsSelection;
-        private System.Data.OleDb.OleDbCommand oleDbDeleteCommand;
-        private System.Data.OleDb.OleDbCommand oleDbInsertCommand;
-        private System.Data.OleDb.OleDbCommand oleDbUpdateCommand;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand10;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterCircuitConfiguration;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand11;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterDistributionPrinciple;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand12;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterBackupPower;
-        private DataSetDistributionPrincipleSelection dataSetDistributionPrincipleSelection1;
-        private DataSetCircuitConfigurationSelection dataSetCircuitConfigurationSelection1;
-        private DataSetBackupPowerSupplySelection dataSetBackupPowerSupplySelection1;
-        private DataSetUpsSelection dataSetUpsSelection1;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand13;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterUps;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand14;
-        private System.Data.OleDb.OleDbCommand oleDbInsertCommand1;
-        private System.Data.OleDb.OleDbCommand oleDbUpdateCommand1;
-        private System.Data.OleDb.OleDbCommand oleDbDeleteCommand1;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapter1;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand15;
-        private System.Data.OleDb.OleDbCommand oleDbInsertCommand2;
-        private System.Data.OleDb.OleDbCommand oleDbUpdateCommand2;
-        private System.Data.OleDb.OleDbCommand oleDbDeleteCommand2;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterCircuitDefaultValues;
-        private DataSetCircuitDefaultValues dataSetCircuitDefaultValues1;
-        private DataSetCircuitConfiguration dataSetCircuitConfiguration1;
-        private DataSetBackupPowerSupply dataSetBackupPowerSupply1;
-        private DataSetUPS dataSetUPS1;
-        private DataSetDistributionPrinciple dataSetDistributionPrinciple1;
-        private System.Windows.Forms.ToolTip toolTipParameter;
-        private System.Data.OleDb.OleDbConnection oleDbConnectionCP;
-        private System.Data.OleDb.OleDbCommand oleDbSelectCommand16;
-        private System.Data.OleDb.OleDbCommand oleDbInsertCommand3;
-        private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterCPCircuitProposalSelection;
-        private DataSetCPCircuitProposalSelection dataSetCPCircuitProposalSelection1;
-        private System.Windows.Forms.Panel panelProposal;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.PictureBox pictureBox2;
-        private System.Windows.Forms.PictureBox pictureBox3;
-        private WindowControlLibrary.MiniActionButton miniActionButtonDefaultValue;
-        private WindowControlLibrary.BottomActionButton bottomActionButtonSeeTechnology;
-        private WindowControlLibrary.ParameterModifiedComboBox parameterComboBoxPnlDiagramDouble;
-        private WindowControlLibrary.ParameterModifiedComboBox parameterComboBoxPnlDiagramDisturbance;
-        private WindowControlLibrary.ParameterModifiedComboBox parameterComboBoxPnlDiagramCut;
-        private WindowControlLibrary.ParameterModifiedComboBox parameterComboBoxPnlDiagramDistribution;
-        private WindowControlLibrary.ParameterModifiedComboBox parameterComboBoxPnlDiagramFlexibility;
-        private WindowControlLibrary.GroupBoxCheckableHighlightable groupBoxCheckableHighlightablepnlDiagramDistribution;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItempnlDiagramDistributed;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItempnlDiagramCentralized;
-        private WindowControlLibrary.GroupBoxCheckableHighlightable groupBoxCheckableHighlightablepnlDiagramUps;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramNo;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramUPS;
-        private WindowControlLibrary.GroupBoxCheckableHighlightable groupBoxCheckableHighlightablepnlDiagramBackup;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramBckUpNo;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramLV;
-        private WindowControlLibrary.GroupBoxCheckableHighlightable groupBoxCheckableHighlightablepnlDiagramCircuit;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramRadial;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramLoad;
-        private WindowControlLibrary.UserControlProposalItem userControlParameterProposalItemPnlDiagramDouble;
-        private Report.CustomTextControl CustomTextControlDiagram;
-        protected System.Windows.Forms.PictureBox pictureBoxConfirm;
-        protected System.Windows.Forms.PictureBox pictureBoxConfirm2;
-        private System.Windows.Forms.Panel panelButtonSeeTechno;
 
     }
 }

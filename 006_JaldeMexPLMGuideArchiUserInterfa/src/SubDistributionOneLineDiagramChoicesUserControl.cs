@@ -4,7 +4,6 @@ using JaldeMex.PLM.GuideArchi.UserInterface;
 using JaldeMex.PLM.GuideArchi.Common;
 using JaldeMex.PLM.GuideArchi.WindowControlLibrary;
 using JaldeMex.PLM.GuideArchi.Report;
-using JaldeMex.PLM.GuideArchi.Exceptions;
 
 namespace JaldeMex.PLM.GuideArchi.UserInterface
 {

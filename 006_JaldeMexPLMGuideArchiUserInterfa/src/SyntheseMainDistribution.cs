@@ -1161,10 +1161,10 @@ ORDER BY Line_Number, Col_Number";
 				if (this.dataSetSynthMainArchitecture1.Architecture.Rows.Count > 0)
 				{
 					this._JPEG_Diagram_Synthesis = UtilFunctionsDatabase.LookForStringValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "JPEG_Diagram_Synthesis");
-					this._TRAD_Has_MV_Switchboard_Equipment = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_MV_Switchboard_Equipment");
-					this._TRAD_Has_MV_LV_Substation = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_MV_LV_Substation");
-					this._TRAD_Has_Main_LV_Switchboard_Equipment = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_Main_LV_Switchboard_Equipment");
-					this._TRAD_Has_MV_LV_Substations_Connection = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_MV_LV Substations_Connection");
+					this._TRAD_Has_MV_Switchboard_Equipment = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_MV_Switchboard_Equipment", null);
+					this._TRAD_Has_MV_LV_Substation = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_MV_LV_Substation", null);
+					this._TRAD_Has_Main_LV_Switchboard_Equipment = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_Main_LV_Switchboard_Equipment", null);
+					this._TRAD_Has_MV_LV_Substations_Connection = UtilFunctionsDatabase.LookForBoolValueInDataRow(this.dataSetSynthMainArchitecture1.Architecture[0], "TRAD_Has_MV_LV Substations_Connection", null);
 				}
 			}
 

@@ -137,7 +137,8 @@ namespace JaldeMex.PLM.GuideArchi.Common
             // Only the outermost suspend locks the window, so nested suspend/resume pairs can
             // share one lock. The handle passed in is ignored and the main form is always the one
             // locked, so FormPrincipal must be set first.
-            if (infoApplication.WindowRedrawBlockedCount == 0)
+            // LockWindowUpdate exists only on Windows; elsewhere redraw is not blocked.
+            if (infoApplication.WindowRedrawBlockedCount == 0 && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 infoApplication.LockWindowUpdate(infoApplication.FormPrincipal.Handle);
             }
@@ -157,7 +158,7 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
             // Redraw comes back only when the last suspend is matched. An extra resume with the
             // count already zero still clears the lock, so it does no harm.
-            if (infoApplication.WindowRedrawBlockedCount == 0)
+            if (infoApplication.WindowRedrawBlockedCount == 0 && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 infoApplication.LockWindowUpdate(IntPtr.Zero);
             }

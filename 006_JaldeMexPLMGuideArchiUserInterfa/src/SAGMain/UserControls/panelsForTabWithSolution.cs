@@ -3,11 +3,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using System.ComponentModel;
-using TelsaVio.Common;
-using TelsaVio.SAGSchema;
-using TelsaVio.Interfaces;
-using TelsaVio.SAGConstants;
-using SAGWindowControlLibrary;
 
 namespace SAGMain.UserControls
 {
