@@ -32,3 +32,9 @@ INSERT INTO Activity (Activity_ID, Activity_Sector_ID, RTF_Description, Displayi
 INSERT INTO Activity_Locale (Activity_ID, Locale_ID, Label) VALUES
 ('HOSPITAL', 'en', 'Hospital'),
 ('DATA_CENTER', 'en', 'Data center');
+
+-- The rows of each group of jobs.
+.read Home_CriticalPower.sql
+.read MainDistribution_CriticalPower.sql
+.read SubDistribution_CriticalPower.sql
+.read Report_CriticalPower.sql

@@ -34,3 +34,9 @@ INSERT INTO Activity (Activity_ID, Activity_Sector_ID, RTF_Description, Displayi
 INSERT INTO Activity_Locale (Activity_ID, Locale_ID, Label) VALUES
 ('OFFICE', 'en', 'Office building'),
 ('MALL', 'en', 'Shopping mall');
+
+-- The rows of each group of jobs.
+.read Home_Traditional.sql
+.read MainDistribution_Traditional.sql
+.read SubDistribution_Traditional.sql
+.read Report_Traditional.sql

@@ -1,0 +1,1 @@
+-- Rows of the MainDistribution jobs in the CriticalPower database; read at the end of CriticalPower.sql.

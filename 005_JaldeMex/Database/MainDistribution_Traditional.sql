@@ -1,0 +1,1 @@
+-- Rows of the MainDistribution jobs in the Traditional database; read at the end of Traditional.sql.

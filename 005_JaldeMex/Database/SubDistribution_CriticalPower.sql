@@ -1,0 +1,1 @@
+-- Rows of the SubDistribution jobs in the CriticalPower database; read at the end of CriticalPower.sql.

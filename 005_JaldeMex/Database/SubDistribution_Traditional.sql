@@ -1,0 +1,1 @@
+-- Rows of the SubDistribution jobs in the Traditional database; read at the end of Traditional.sql.
