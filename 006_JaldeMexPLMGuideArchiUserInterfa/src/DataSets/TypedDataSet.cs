@@ -73,13 +73,6 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             return this;
         }
 
-        /// <summary>Adds a read-only column giving the value of another one under a second name.</summary>
-        public TypedTable<TRow> Alias(string aliasName, string columnName)
-        {
-            Columns.Add(aliasName, Columns[columnName].DataType, "[" + columnName + "]");
-            return this;
-        }
-
         protected override Type GetRowType()
         {
             return typeof(TRow);
