@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using System.Text;
 using System.ComponentModel;
@@ -448,7 +449,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 						Image image;
 						if (diagramPath != null)
 						{
-							image = Image.FromFile(diagramPath);
+							image = Image.FromStream(new MemoryStream(File.ReadAllBytes(diagramPath)));
 						}
 						else
 						{

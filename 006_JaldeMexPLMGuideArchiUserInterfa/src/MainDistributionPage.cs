@@ -154,7 +154,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 loadDataFromConnectedToData(currentSolution.SolutionTopologyType, ((ComboBox)parameterComboBox_ConnectedTo.ComboBoxInsideControl).SelectedValue.ToString());
                 if (((ComboBox)parameterComboBox_ConnectionType.ComboBoxInsideControl).Items.Count > 0)
                 {
-                    ((ComboBox)parameterComboBox_ConnectionType.ComboBoxInsideControl).SelectedItem = 0;
+                    ((ComboBox)parameterComboBox_ConnectionType.ComboBoxInsideControl).SelectedIndex = 0;
                 }
                 // This reads the connection type selected after the list was rebound, so the
                 // energy list matches the new connection type list.

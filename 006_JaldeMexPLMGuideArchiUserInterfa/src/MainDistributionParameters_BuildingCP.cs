@@ -78,7 +78,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 this.loadDataFromConnectedToData(solConfiguration.SolutionTopologyType, this.parameterComboBox_ConnectedTo.ComboBoxInsideControl.SelectedValue.ToString());
                 if (this.parameterComboBox_ConnectionType.ComboBoxInsideControl.Items.Count > 0)
                 {
-                    this.parameterComboBox_ConnectionType.ComboBoxInsideControl.SelectedItem = 0;
+                    this.parameterComboBox_ConnectionType.ComboBoxInsideControl.SelectedIndex = 0;
                 }
                 this.loadDataFromConnectedTypeData(this.parameterComboBox_ConnectedTo.GetSelectedValueAsString(), this.parameterComboBox_ConnectionType.GetSelectedValueAsString());
 
@@ -380,11 +380,10 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     }
 
                 }
-                // The combo is bound to the whole DataSet, so the members below are written as
-                // "Table.Column" paths into Architecture_Locale.
-                this.parameterComboBox_ConnectionType.ComboBoxInsideControl.DataSource = this.dataSet_ConnectionType;
-                this.parameterComboBox_ConnectionType.ComboBoxInsideControl.ValueMember = "Architecture_Locale.Connection_Type_ID";
-                this.parameterComboBox_ConnectionType.ComboBoxInsideControl.DisplayMember = "Architecture_Locale.Label";
+                // The combo is bound to the Architecture_Locale table filled above.
+                this.parameterComboBox_ConnectionType.ComboBoxInsideControl.DataSource = this.dataSet_ConnectionType.Architecture_Locale;
+                this.parameterComboBox_ConnectionType.ComboBoxInsideControl.ValueMember = "Connection_Type_ID";
+                this.parameterComboBox_ConnectionType.ComboBoxInsideControl.DisplayMember = "Label";
             }
         }
 

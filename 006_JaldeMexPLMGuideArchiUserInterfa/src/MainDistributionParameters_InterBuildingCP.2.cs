@@ -276,12 +276,10 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         }
                     }
 
-                    // The DataSource here is the whole DataSet rather than one table, so
-                    // ValueMember and DisplayMember must be "table.column" paths into
-                    // Architecture_Locale. Renaming that table means updating both paths and the
-                    // loop above.
-                    parameterComboBox_ConnectionType.ComboBoxInsideControl.DataSource = dataSet_ConnectionType;
-                    parameterComboBox_ConnectionType.ComboBoxInsideControl.ValueMember = "Architecture_Locale.Connection_Type_ID"; parameterComboBox_ConnectionType.ComboBoxInsideControl.DisplayMember = "Architecture_Locale.Label";
+                    // The DataSource here is the Architecture_Locale table that the loop above
+                    // reads.
+                    parameterComboBox_ConnectionType.ComboBoxInsideControl.DataSource = dataSet_ConnectionType.Architecture_Locale;
+                    parameterComboBox_ConnectionType.ComboBoxInsideControl.ValueMember = "Connection_Type_ID"; parameterComboBox_ConnectionType.ComboBoxInsideControl.DisplayMember = "Label";
                 }
             }
 

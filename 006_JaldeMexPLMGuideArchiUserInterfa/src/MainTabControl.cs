@@ -70,6 +70,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             if (infoApplication.UtilFunctionsDatabase != null)
             {
                 this.mediumActionButtonDelete.Text = infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.mediumActionButtonDelete.Text,"TREE_BUTTON_DELETE");
+                this.mediumActionButtonNewSolution.Text = infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.mediumActionButtonNewSolution.Text,"TREE_BUTTON_NEWSOLUTION");
                 this.buttonTabHome.Text = infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.buttonTabHome.Text,"GENERAL_TAB_HOME");
                 this.buttonTabProject.Text = infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.buttonTabProject.Text,"GENERAL_TAB_PROJECT");
                 this.buttonTabMainDistribution.Text = infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.buttonTabMainDistribution.Text,"GENERAL_TAB_MAIN");
@@ -90,6 +91,12 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             try
             {
                 SynchronizeLoadedCurrentSolutionConfigurationWithTabControl();
+                // A solution with no confirmed step opens on its Project page, as a new project
+                // does; the resync above has left every step disabled.
+                if ((int)infoApplication.ProjectConfiguration.CurrentSolution.ConfirmedLevel < (int)SolutionLevel.LevelProject)
+                {
+                    this.InitialiseFormAndDataOfTabPageProject();
+                }
             }
             catch (SolutionConfigurationException ex)
             {
@@ -207,11 +214,9 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             {
                 string ProjectFilePath = MyOpenFileDialog.FileName;
                 Mainform parent = infoApplication.FormPrincipal as Mainform;
-                // Takes the text after the last backslash and drops the last four characters, the
-                // ".gda" extension. Example: "C:\p\Site.gda" has its last backslash at index 4 and
-                // length 13, so Substring(5, 13 - 4 - 5) gives "Site". With no backslash,
-                // LastIndexOf returns -1 and the start becomes 0.
-                parent.lblProjectName.Text = ProjectFilePath.Substring(ProjectFilePath.LastIndexOf('\\') + 1, ProjectFilePath.Length - ProjectFilePath.LastIndexOf('\\') - 5);
+                // Takes the file name without its folder and its ".gda" extension. Example:
+                // "C:\p\Site.gda" gives "Site", whatever the platform's folder separator.
+                parent.lblProjectName.Text = Path.GetFileNameWithoutExtension(ProjectFilePath);
 
                 infoApplication.ProjectConfiguration = new ProjectConfiguration();
                 infoApplication.ProjectConfiguration.ProjectFilePath = ProjectFilePath;
@@ -262,7 +267,9 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     infoApplication.ProjectConfiguration = new ProjectConfiguration();
                 }
             }
-            Fond.Close();
+            // Disposed rather than closed: Mono ignores Close on a form that the file dialog's
+            // modal loop has left disabled, and the overlay would stay over the window.
+            Fond.Dispose();
         }
 
         private void ucSolution_SolutionUpdated(object sender, EventArgs e)
@@ -364,9 +371,10 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         break;
 
                     case ApplicationTypeList.ApplicationService_B:
-                        // For ApplicationService_B, only the CrossConnector approach chooses by
-                        // topology; any other approach always shows the inter-building variant.
-                        if (infoApplication.ProjectConfiguration.CurrentSolution.Approach == ApproachTypeList.CrossConnector)
+                        // For ApplicationService_B (the full application), a critical power
+                        // solution chooses by topology; a traditional one shows the traditional page.
+                        this.tabPageMainDistribution.Controls.Remove(this.MainDistributionPageDetails);
+                        if (infoApplication.ProjectConfiguration.CurrentSolution.Approach != ApproachTypeList.Trad)
                         {
                             if (infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType != SolutionTopology.InterConnector)
                             {
@@ -385,7 +393,8 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         {
                             if (this.tabPageMainDistribution.Controls.IndexOf(this.MainDistributionPageTabControl_BuildingCPDetails) != -1)
                                 this.tabPageMainDistribution.Controls.Remove(this.MainDistributionPageTabControl_BuildingCPDetails);
-                            this.tabPageMainDistribution.Controls.Add(this.MainDistributionPageTabControl_InterBuildingCPDetails);
+                            this.tabPageMainDistribution.Controls.Remove(this.MainDistributionPageTabControl_InterBuildingCPDetails);
+                            this.tabPageMainDistribution.Controls.Add(this.MainDistributionPageDetails);
                         }
                         this.treeView.Location = new System.Drawing.Point(5, 70);
                         this.treeView.Height = 541;
@@ -812,11 +821,15 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         /// </summary>
         public void buttonTabHome_Click(object sender, EventArgs e)
         {
-            this.treeView.Visible = false;
+            // Both are hidden only when the move happens: Cancel on the confirmation keeps the
+            // page, with its tree and summary.
             if (!(this.tabMain_ValidateSelectingTabPage(sender, e, tabMain.SelectedIndex, (int)EnumMainTabIndex.PageIndexHome)))
+            {
+                this.treeView.Visible = false;
                 this.tabMain.SelectedIndex = (int)EnumMainTabIndex.PageIndexHome;
 
-            this.summaryUserControl1.Visible = false;
+                this.summaryUserControl1.Visible = false;
+            }
 
         }
 
@@ -940,7 +953,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             // For any approach other than BuildingConnector, coming back from a later tab commits
             // the main distribution parameters of the variant that matches the topology. Other
             // topologies commit nothing.
-            if ((infoApplication.ProjectConfiguration.CurrentSolution.Approach != ApproachTypeList.BuildingConnector) && (OldIndex > 2))
+            if ((infoApplication.ProjectConfiguration.CurrentSolution.Approach != ApproachTypeList.BuildingConnector) && (infoApplication.ProjectConfiguration.CurrentSolution.Approach != ApproachTypeList.Trad) && (OldIndex > 2))
             {
                 // If on passe d'un inter vers le building faire un validation, Si l'on va dans le sens inverse il n'y a pas de ParametersTopology_InterBuildingCPDetails a valider
                 if (infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType == SolutionTopology.InterConnector)
@@ -1265,7 +1278,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                             else
                                 return this.MainDistributionPageTabControl_InterBuildingCPDetails;
                         case ApplicationTypeList.ApplicationService_B:
-                            if (infoApplication.ProjectConfiguration.CurrentSolution.Approach == ApproachTypeList.CrossConnector)
+                            if (infoApplication.ProjectConfiguration.CurrentSolution.Approach != ApproachTypeList.Trad)
                             {
                                 if (infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType != SolutionTopology.InterConnector)
                                     return this.MainDistributionPageTabControl_BuildingCPDetails;
@@ -1273,7 +1286,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                                     return this.MainDistributionPageTabControl_InterBuildingCPDetails;
                             }
                             else
-                                return this.MainDistributionPageTabControl_InterBuildingCPDetails;
+                                return this.MainDistributionPageDetails;
                         default:
                             return this.MainDistributionPageDetails;
 
@@ -1347,7 +1360,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         break;
                     //Building & Inter Connector
                     case ApplicationTypeList.ApplicationService_B:
-                        if (infoApplication.ProjectConfiguration.CurrentSolution.Approach == ApproachTypeList.CrossConnector)
+                        if (infoApplication.ProjectConfiguration.CurrentSolution.Approach != ApproachTypeList.Trad)
                         {
                             if (infoApplication.ProjectConfiguration.CurrentSolution.SolutionTopologyType == SolutionTopology.InterConnector)
                             {
@@ -1366,7 +1379,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         }
                         else
                         {
-                            this.MainDistributionPageTabControl_InterBuildingCPDetails.MainDistributionParameters_InterBuildingCPDetails.SelectValues(infoApplication.ProjectConfiguration);
+                            this.MainDistributionPageDetails.SelectValues(infoApplication.ProjectConfiguration);
                         }
                         break;
                 }
@@ -1554,6 +1567,21 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         }
 
         /// <summary>
+        /// Adds a solution to the project (ApplicationControl.CreateNewSolution makes it current)
+        /// and shows it as a switch to it does: tree, tabs and its Project page.
+        /// </summary>
+        private void mediumActionButtonNewSolution_Click(object sender, EventArgs e)
+        {
+            this.mediumActionButtonNewSolution.Parent.Focus();
+            if ((infoApplication.ProjectConfiguration != null) && UtilFunctions.TestIfSingleClickEvent(e))
+            {
+                infoApplication.ApplicationControl.CreateNewSolution(ref infoApplication.ProjectConfiguration);
+                infoApplication.ProjectConfiguration.ProjectConfigurationHasChanged = true;
+                this.CurrentSolution_Changed(this, infoApplication.ProjectConfiguration.CurrentSolutionName);
+            }
+        }
+
+        /// <summary>
         /// Same rule as the delete handler, without the key check.
         /// </summary>
         public void RefreshControlStateAfterProjectChange()
@@ -1566,6 +1594,11 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             }
             
             this.mediumActionButtonDelete.Enabled = Enabled;
+            // The summary counts the solutions, so it follows every change the tree shows.
+            if (infoApplication.ProjectConfiguration != null)
+            {
+                this.RefreshSummary();
+            }
         }
 
         private void ucHomePage_Load(object sender, EventArgs e)
@@ -1607,6 +1640,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         private System.Windows.Forms.Label label_CrossOverBuidingNoSubDistributionMessage;
         public HomePagePanel ucHomePage;
         public MediumActionButton mediumActionButtonDelete;
+        public MediumActionButton mediumActionButtonNewSolution;
         private System.Windows.Forms.TabPage tabPageProject;
         public CustomTabControl tabMain;
         public System.Windows.Forms.TabPage tabPageHome;
@@ -1635,6 +1669,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             this.imageListTabPages = new System.Windows.Forms.ImageList(this.components);
             this.panelMediumActionButton = new System.Windows.Forms.Panel();
             this.mediumActionButtonDelete = new MediumActionButton();
+            this.mediumActionButtonNewSolution = new MediumActionButton();
             this.buttonTabHome = new System.Windows.Forms.Button();
             this.buttonTabSynthesis = new System.Windows.Forms.Button();
             this.buttonTabSubDistribution = new System.Windows.Forms.Button();
@@ -1687,6 +1722,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             // 
             this.panelMediumActionButton.BackColor = System.Drawing.Color.White;
             this.panelMediumActionButton.Controls.Add(this.mediumActionButtonDelete);
+            this.panelMediumActionButton.Controls.Add(this.mediumActionButtonNewSolution);
             this.panelMediumActionButton.Location = new System.Drawing.Point(3, 602);
             this.panelMediumActionButton.Margin = new System.Windows.Forms.Padding(0);
             this.panelMediumActionButton.MaximumSize = new System.Drawing.Size(197, 50);
@@ -1719,6 +1755,30 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             this.mediumActionButtonDelete.Text = "Delete";
             this.mediumActionButtonDelete.UseVisualStyleBackColor = true;
             this.mediumActionButtonDelete.Click += new System.EventHandler(this.mediumActionButtonDelete_Click);
+            // 
+            // mediumActionButtonNewSolution
+            // 
+            this.mediumActionButtonNewSolution.AutoEllipsis = true;
+            this.mediumActionButtonNewSolution.BackColor = System.Drawing.Color.Transparent;
+            this.mediumActionButtonNewSolution.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mediumActionButtonDelete.BackgroundImage")));
+            this.mediumActionButtonNewSolution.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.mediumActionButtonNewSolution.FlatAppearance.BorderSize = 0;
+            this.mediumActionButtonNewSolution.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.mediumActionButtonNewSolution.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.mediumActionButtonNewSolution.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.mediumActionButtonNewSolution.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.mediumActionButtonNewSolution.Location = new System.Drawing.Point(95, 8);
+            this.mediumActionButtonNewSolution.Margin = new System.Windows.Forms.Padding(0);
+            this.mediumActionButtonNewSolution.MaximumSize = new System.Drawing.Size(84, 24);
+            this.mediumActionButtonNewSolution.MinimumSize = new System.Drawing.Size(84, 24);
+            this.mediumActionButtonNewSolution.Name = "mediumActionButtonNewSolution";
+            this.mediumActionButtonNewSolution.Size = new System.Drawing.Size(84, 24);
+            this.mediumActionButtonNewSolution.Skinned = true;
+            this.mediumActionButtonNewSolution.TabIndex = 4;
+            this.mediumActionButtonNewSolution.TabStop = false;
+            this.mediumActionButtonNewSolution.Text = "New solution";
+            this.mediumActionButtonNewSolution.UseVisualStyleBackColor = true;
+            this.mediumActionButtonNewSolution.Click += new System.EventHandler(this.mediumActionButtonNewSolution_Click);
             // 
             // buttonTabHome
             // 

@@ -371,11 +371,9 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             {
                 string fileName=infoApplication.startupFileName;
                 Mainform myForm=(Mainform)infoApplication.FormPrincipal;
-                // This takes the file name without its folder and its last four characters. For
-                // example, "C:\p\abc.gda" has its last backslash at 4 and length 12, giving
-                // Substring(5, 3), which is "abc". A name shorter than four characters after the
-                // backslash throws.
-                myForm.lblProjectName.Text=fileName.Substring(fileName.LastIndexOf("\\")+1,fileName.Length-fileName.LastIndexOf("\\")-5);
+                // This takes the file name without its folder and its extension. For example,
+                // "C:\p\abc.gda" gives "abc", whatever the platform's folder separator.
+                myForm.lblProjectName.Text=Path.GetFileNameWithoutExtension(fileName);
 
                 infoApplication.ProjectConfiguration=new ProjectConfiguration();
                 infoApplication.ProjectConfiguration.ProjectFilePath=fileName;
@@ -565,7 +563,15 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                         // the file type.
                         myProcess.StartInfo.UseShellExecute = true;
                         myProcess.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
-                        myProcess.Start();
+                        // With no program for PDF files the start fails; the window stays.
+                        try
+                        {
+                            myProcess.Start();
+                        }
+                        catch (System.ComponentModel.Win32Exception ex)
+                        {
+                            UtilFunctions.Trace(pdfFilename + " : " + ex.Message, true);
+                        }
                     }
                 }
             }
@@ -798,9 +804,9 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     // display project name
                     string sdfFileName = sfd.FileName;
 
-                    // This strips the folder and a four-character extension, as for the startup
-                    // file. "D:\x\plan.gda" gives "plan".
-                    this.lblProjectName.Text = sdfFileName.Substring(sdfFileName.LastIndexOf("\\") + 1, sdfFileName.Length - (sdfFileName.LastIndexOf("\\") + 1) - 4);
+                    // This strips the folder and the extension, as for the startup file.
+                    // "D:\x\plan.gda" gives "plan".
+                    this.lblProjectName.Text = Path.GetFileNameWithoutExtension(sdfFileName);
 
                     // The file path, product version and database stamps are written into the
                     // configuration before SaveToFile so they are stored in the file.

@@ -419,12 +419,11 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 panelSeparator3.Visible = false;
             }
 
-            // The DataSource is the DataSet, not the table, so the members are given as
-            // "Activity_Sector.<column>". Binding happens before Fill while _initialDataLoaded is
-            // still false.
-            parameterComboBoxActivitySector.ComboBoxInsideControl.DataSource = dataSetActivitySector;
-            parameterComboBoxActivitySector.ComboBoxInsideControl.ValueMember = "Activity_Sector.Activity_Sector_ID";
-            parameterComboBoxActivitySector.ComboBoxInsideControl.DisplayMember = "Activity_Sector.Label";
+            // The DataSource is the sector table, which the merge below also fills. Binding
+            // happens before Fill while _initialDataLoaded is still false.
+            parameterComboBoxActivitySector.ComboBoxInsideControl.DataSource = dataSetActivitySector.Activity_Sector;
+            parameterComboBoxActivitySector.ComboBoxInsideControl.ValueMember = "Activity_Sector_ID";
+            parameterComboBoxActivitySector.ComboBoxInsideControl.DisplayMember = "Label";
 
 
             dbDataAdapterActivitySector.SelectCommand.Parameters["Locale_Id"].Value = infoApplication.ApplicationConfiguration.LocaleId;

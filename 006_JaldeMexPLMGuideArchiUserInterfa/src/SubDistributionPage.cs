@@ -1299,7 +1299,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 				((Mainform)infoApplication.FormPrincipal).ucTabMain.EnableTabSynthesis = true;
                 if (IfValidatedGoToSynthesisFlag)
                 {
-                    ((Mainform)infoApplication.FormPrincipal).ucTabMain.tabMain.SelectedIndex = (int)SolutionLevel.SynthesisSolutionPageLevel; // level 5 is Synthesis
+                    ((Mainform)infoApplication.FormPrincipal).ucTabMain.tabMain.SelectedIndex = (int)MainTabControl.EnumMainTabIndex.PageIndexSynthesis;
                 }
 			}
 			else
@@ -1385,7 +1385,14 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 		private void CallWhenOnLineDefaultValue(bool ForceDefaultValue)
 		{
 			this.subDistributionOneLineDiagramChoicesUserControl1.SetComboBoxConfigOrDefaultValues(ForceDefaultValue);
-			CallWhenOnLineChidrenModified();
+			// Defaults set in code leave the combos' modified flags as they are, so the technology
+			// inputs and the circuit's confirmation follow here as after a user change.
+			this.subDistributionTechnologyChoiceUserControl1.SetInputParameters(false, _LocalActivitySectorId, this.subDistributionOneLineDiagramChoicesUserControl1.CurrentSelectedFlexibilityId, this.subDistributionOneLineDiagramChoicesUserControl1.CurrentSelectedLoadDistributionId, this.subDistributionOneLineDiagramChoicesUserControl1.ProposedDistributionPrincipleId, this.subDistributionOneLineDiagramChoicesUserControl1.CurrentSelectedCutSensitivenessId);
+			if (_CurrentCircuitTabUserControl != null)
+			{
+				_IsSolutionModified = true;
+				_CurrentCircuitTabUserControl.IndicatorChecked = false;
+			}
 			this.subDistributionTechnologyChoiceUserControl1.SetComboBoxConfigOrDefaultValues(ForceDefaultValue);
 		}
 		
@@ -1431,7 +1438,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 				{
 					_CurrentSolutionconfiguration.ConfirmedLevel = SolutionLevel.SynthesisSolutionPageLevel;
 					((Mainform)infoApplication.FormPrincipal).ucTabMain.EnableTabSynthesis = true;
-					((Mainform)infoApplication.FormPrincipal).ucTabMain.tabMain.SelectedIndex = (int) SolutionLevel.SynthesisSolutionPageLevel; // level 5 is Synthesis
+					((Mainform)infoApplication.FormPrincipal).ucTabMain.tabMain.SelectedIndex = (int)MainTabControl.EnumMainTabIndex.PageIndexSynthesis;
 				}
 
 				((Mainform)infoApplication.FormPrincipal).RefreshScroll_2_5e(true);
@@ -1510,6 +1517,8 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 				}
 				
 				transparentBack.Close();
+				// Under Mono the closed dimming form can stay on screen until it is disposed.
+				transparentBack.Dispose();
 			}
 			
 			this.Cursor = Cursors.Arrow;
@@ -1547,6 +1556,8 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 				}
 				
 				transparentBack.Close();
+				// Under Mono the closed dimming form can stay on screen until it is disposed.
+				transparentBack.Dispose();
 			}
 			
 			this.Cursor = Cursors.Arrow;

@@ -427,8 +427,10 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     SelectRequiredPerformance();
                     BuildPerformanceGridView();
                 }
+                // The combos' selection events can run this before InitPageWithBusinessData has
+                // given the solution; the equipment needs its approach.
+                SelectEquipements();
             }
-            SelectEquipements();
         }
 
         /// <summary>

@@ -237,8 +237,15 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                 if (this._PDF_path != null && System.IO.File.Exists(this._PDF_path))
                 {
                     // The path is opened through its shell file association, not by a named
-                    // reader.
-                    System.Diagnostics.Process.Start(this._PDF_path);
+                    // reader. With no program for the file the start fails; the window stays.
+                    try
+                    {
+                        System.Diagnostics.Process.Start(this._PDF_path);
+                    }
+                    catch (System.ComponentModel.Win32Exception ex)
+                    {
+                        JaldeMex.PLM.GuideArchi.Common.UtilFunctions.Trace(this._PDF_path + " : " + ex.Message, true);
+                    }
                 }
             }
         }

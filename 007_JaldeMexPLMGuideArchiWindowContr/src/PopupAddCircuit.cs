@@ -16,7 +16,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         private MediumActionButton mediumActionButton_Confirm;
         /// <summary>
         /// Same location and size as the confirm button and also returns OK. It is added to
-        /// Controls before that button, so it sits above it in the z-order.
+        /// Controls before that button, so it sits above it in the z-order; it shows only while
+        /// the confirm button is enabled, so an empty name cannot be confirmed through it.
         /// </summary>
         private MediumActionButton mediumActionButton_MaskConfirm;
 
@@ -87,6 +88,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             this.StartPosition = FormStartPosition.Manual;
             this.DesktopLocation = new System.Drawing.Point(Common.infoApplication.FormPrincipal.Location.X + (Common.infoApplication.FormPrincipal.Width - this.Width) / 2, Common.infoApplication.FormPrincipal.Location.Y + (Common.infoApplication.FormPrincipal.Height - this.Height) / 2);
             mediumActionButton_Confirm.Enabled = false;
+            mediumActionButton_MaskConfirm.Visible = false;
 
             textBox_Item.Select();
         }
@@ -105,6 +107,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             {
                 mediumActionButton_Confirm.Enabled = false;
             }
+            mediumActionButton_MaskConfirm.Visible = mediumActionButton_Confirm.Enabled;
         }
  
 

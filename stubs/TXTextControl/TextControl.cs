@@ -276,10 +276,20 @@ namespace TXTextControl
             }
         }
 
-        /// <summary>Prints the text with the printer and settings of this document.</summary>
+        /// <summary>Prints the text with the printer and settings of this document; with no printer
+        /// installed the pages are laid out and drawn to nothing.</summary>
         public void Print(PrintDocument document)
         {
             string text = Text;
+            if (!document.PrinterSettings.IsValid)
+            {
+                RectangleF area = new RectangleF(PageMargins.Left, PageMargins.Top,
+                    A4.Width - PageMargins.Left - PageMargins.Right, A4.Height - PageMargins.Top - PageMargins.Bottom);
+                using (Bitmap page = new Bitmap(A4.Width, A4.Height))
+                using (Graphics g = Graphics.FromImage(page))
+                    for (int at = 0; at < text.Length; ) at = LayoutPage(g, area, text, at, true);
+                return;
+            }
             int next = 0;
             PrintPageEventHandler printPage = (sender, e) =>
             {

@@ -29,13 +29,23 @@ namespace JaldeMex.PLM.GuideArchi.Common
             projectConfiguration.ProjectName = infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel("new project", "GENERAL_WINDOW_PROJECTDEFAULT");
         }
 
+        /// <summary>
+        /// Adds a solution to the project and makes it the current one. It is named "Solution n",
+        /// n being the first free number from the solution count plus one, so the key never
+        /// repeats; unlike the project's default new solution it can be deleted.
+        /// </summary>
         public void CreateNewSolution(ref ProjectConfiguration projectConfiguration)
         {
-
-            // The key is always the literal "New solution", so a second call before the first
-            // solution is renamed makes Dictionary.Add throw an ArgumentException for the
-            // duplicate key.
-            projectConfiguration.SolutionConfigurationCollection.Add("New solution", new SolutionConfiguration(infoApplication.ApplicationConfiguration.LocaleId, infoApplication.ApplicationConfiguration.CountryId));
+            SolutionConfiguration solution = new SolutionConfiguration(infoApplication.ApplicationConfiguration.LocaleId, infoApplication.ApplicationConfiguration.CountryId);
+            int number = projectConfiguration.SolutionConfigurationCollection.Count + 1;
+            while (projectConfiguration.SolutionConfigurationCollection.ContainsKey("Solution " + number))
+            {
+                number++;
+            }
+            solution.SolutionName = "Solution " + number;
+            solution.IsNewSolution = false;
+            projectConfiguration.SolutionConfigurationCollection.Add(solution.SolutionName, solution);
+            projectConfiguration.SetCurrentSolution(solution.SolutionName);
         }
 
         /// <summary>

@@ -90,8 +90,16 @@ namespace JaldeMex.PLM.GuideArchi.Common
             FileStream fs = new FileStream(projectConfiguration.ProjectFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite);
             ProjectConfiguration _ProjectConfiguration = null;
 
-            _ProjectConfiguration = (ProjectConfiguration)bf.Deserialize(fs);
-            fs.Close();   
+            try
+            {
+                _ProjectConfiguration = (ProjectConfiguration)bf.Deserialize(fs);
+            }
+            finally
+            {
+                // A file that is not a project throws here; it is closed all the same, so it is
+                // not left locked.
+                fs.Close();
+            }
 
             return _ProjectConfiguration ;
         }

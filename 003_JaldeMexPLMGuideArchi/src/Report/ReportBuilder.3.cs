@@ -36,6 +36,13 @@ namespace JaldeMex.PLM.GuideArchi.Report
                     string textline = sr.ReadToEnd();
                     string patternToFind = "{\\info{\\*\\hlinkbase";
                     int a = textline.IndexOf(patternToFind);
+                    // A report without the block is kept as saved.
+                    if (a < 0)
+                    {
+                        sr.Close();
+                        infoApplication.FormPrincipal.Cursor = Cursors.Arrow;
+                        return;
+                    }
                     // The search for "}}" starts at the hyperlink base marker, so the removed span
                     // runs from that marker through the first closing pair after it, both braces
                     // included.
