@@ -15,43 +15,8 @@ namespace BusinessTests
     /// reached through the main window's tab control as the program reaches them.
     /// </summary>
     [TestFixture]
-    public class MainDistributionJobsTests
+    public class MainDistributionJobsTests : MainWindowFixture
     {
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        private Mainform _form;
-
-        [OneTimeSetUp]
-        public void OpenMainWindow()
-        {
-            StartTests.SetUpProgramState();
-            infoApplication.ApplicationControl.CreateNewProject(ref infoApplication.ProjectConfiguration);
-            _form = new Mainform();
-            infoApplication.FormPrincipal = _form;
-            _form.Show();
-        }
-
-        [OneTimeTearDown]
-        public void CloseMainWindow()
-        {
-            // Disposed, not closed: closing asks whether to save the project.
-            _form.Dispose();
-            infoApplication.FormPrincipal = null;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            // A private field of a base page is looked up on the type that declares it.
-            Type type = owner.GetType();
-            while (type.GetField(name, Private) == null)
-                type = type.BaseType;
-            return (T)type.GetField(name, Private).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] arguments)
-        {
-            owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
-        }
-
         /// <summary>A new project whose solution is confirmed on the project page with these choices.</summary>
         private SolutionConfiguration ConfirmedProject(string topologyId, string sectorId, string activityId, ApproachTypeList approach)
         {

@@ -16,29 +16,9 @@ namespace BusinessTests
     /// confirmed.
     /// </summary>
     [TestFixture]
-    public class SubDistributionJobsTests
+    public class SubDistributionJobsTests : MainWindowFixture
     {
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-        private Mainform _form;
         private SubDistributionPage _page;
-
-        [OneTimeSetUp]
-        public void OpenMainWindow()
-        {
-            StartTests.SetUpProgramState();
-            infoApplication.ApplicationControl.CreateNewProject(ref infoApplication.ProjectConfiguration);
-            _form = new Mainform();
-            infoApplication.FormPrincipal = _form;
-            _form.Show();
-        }
-
-        [OneTimeTearDown]
-        public void CloseMainWindow()
-        {
-            // Disposed, not closed: closing asks whether to save the project.
-            _form.Dispose();
-            infoApplication.FormPrincipal = null;
-        }
 
         /// <summary>A new solution as the project and main distribution pages leave it, then its sub-distribution step.</summary>
         private SolutionConfiguration OpenSubDistribution(string topologyId, string sectorId, string activityId, ApproachTypeList approach)
@@ -53,16 +33,6 @@ namespace BusinessTests
             _form.ucTabMain.EnableTabSubDistribution = true;
             _page = _form.ucTabMain.SubDistributionPageDetails;
             return solution;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] arguments)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
         }
 
         private GroupBoxCheckableHighlightable CircuitTabs
