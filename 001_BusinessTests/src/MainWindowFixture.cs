@@ -12,7 +12,7 @@ namespace BusinessTests
     /// </summary>
     public abstract class MainWindowFixture
     {
-        protected const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        public const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         protected Mainform _form;
 
         [OneTimeSetUp]
@@ -33,7 +33,7 @@ namespace BusinessTests
             infoApplication.FormPrincipal = null;
         }
 
-        protected static T Field<T>(object owner, string name)
+        public static T Field<T>(object owner, string name)
         {
             // A private field of a base page is looked up on the type that declares it.
             Type type = owner.GetType();
@@ -42,7 +42,7 @@ namespace BusinessTests
             return (T)type.GetField(name, Private).GetValue(owner);
         }
 
-        protected static object Call(object owner, string name, params object[] arguments)
+        public static object Call(object owner, string name, params object[] arguments)
         {
             return owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
         }
