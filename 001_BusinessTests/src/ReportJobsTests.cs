@@ -249,7 +249,7 @@ namespace BusinessTests
             StringAssert.Contains("Application: Hospital", report);
             StringAssert.Contains("Extensibility: Strong growth expected", report);
             StringAssert.Contains("MV switchboard with two incomers", report, "main distribution equipment ticked by default");
-            StringAssert.Contains("Circuit Operating theatre", report);
+            StringAssert.Contains("Circuit Operating theatre: distribution principle Centralized, circuit configuration Radial", report, "the distribution table is filled before any link target exists");
             StringAssert.DoesNotContain("Performance:", report);
             StringAssert.DoesNotContain("<", report);
         }

@@ -631,9 +631,11 @@ namespace JaldeMex.PLM.GuideArchi.Report
             start_ = _TXTextControl.Selection.Start;
 
             DocumentTarget theTarget = GetTargetInText(_TXTextControl, Target);
-            // Does nothing at all, not even removing the marker, when the target cannot be found
-            // in the text.
-            if (theTarget != null)
+            // Without any target in the text (the critical-power report fills this table before
+            // any target exists) the text goes in as plain text, as _InsertHyperLinkAtTag does.
+            if (theTarget == null)
+                _InsertTextAtTag(Tag, Text, TraceText);
+            else
             {
                 DocumentLink thelink = new DocumentLink(Text, theTarget);
                 thelink.DoubledInputPosition = true;
