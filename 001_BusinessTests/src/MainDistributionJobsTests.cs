@@ -153,5 +153,20 @@ namespace BusinessTests
             CollectionAssert.AreEqual(new[] { "CP_DoubleFeeder", "CP_DoubleFeeder_Redundant" },
                 Values(Field<GroupBoxCheckableHighlightable>(tabs.MainDistributionArchitecturesAndServices_InterBuildingCPDetails, "groupBoxCheckableHighlightable1")));
         }
+
+        [Test]
+        public void ANewInterBuildingSolutionTakesTheConnectionTypeOfTheCrossOverSolution()
+        {
+            SolutionConfiguration solution = ConfirmedProject("CROSS_OVER_BUILDING", "CRITICAL_BUILDINGS", "DATA_CENTER", ApproachTypeList.IDEA);
+            infoApplication.ApplicationControl.CreateNewSolution(ref infoApplication.ProjectConfiguration);
+            SolutionConfiguration crossOver = infoApplication.ProjectConfiguration.CurrentSolution;
+            crossOver.Approach = ApproachTypeList.IDEA;
+            crossOver.TopologyId = "CROSS_OVER_BUILDING";
+            crossOver.ConnectionTypeId = "RING_MAIN";
+            infoApplication.ProjectConfiguration.SetCurrentSolution(solution.SolutionName);
+
+            _form.ucTabMain.MainDistributionPageTabControl_InterBuildingCPDetails.SelectValues(infoApplication.ProjectConfiguration);
+            Assert.AreEqual("RING_MAIN", solution.ConnectionTypeId);
+        }
     }
 }

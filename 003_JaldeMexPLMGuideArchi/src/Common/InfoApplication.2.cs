@@ -196,10 +196,12 @@ namespace JaldeMex.PLM.GuideArchi.Common
     {
         crossOverBuildings, singleSeveralFloorsBuilding, singleFloorBuilding, unKnown,
         // Topologies with no counterpart above.
-        InterConnectorAndCrossConnector, LargeDistributedZone, MAIN_SUBDISTRIBUTION, OneBuilding, OneBuilding_InterBuildingCP, SmallZone, SolutionTopology_MVPower,
+        InterConnectorAndCrossConnector, MAIN_SUBDISTRIBUTION, OneBuilding, OneBuilding_InterBuildingCP, SolutionTopology_MVPower,
         // Other names of the topologies above.
         COB = crossOverBuildings, COB_SingleFloorBuilding = crossOverBuildings, CrossOver = crossOverBuildings, CrossOverBuilding = crossOverBuildings,
         INTER_BUILDINGS = crossOverBuildings, InterConnector = crossOverBuildings,
+        // Sites of several buildings, small or large, whose new solutions take the COB connection type.
+        SmallZone = crossOverBuildings, LargeDistributedZone = crossOverBuildings,
         CrossOverSeveralFloors = singleSeveralFloorsBuilding, MultistoreysBuilding = singleSeveralFloorsBuilding, SEVERAL_FLOORS = singleSeveralFloorsBuilding,
         SeveralFloorBuilding = singleSeveralFloorsBuilding, SeveralFloors = singleSeveralFloorsBuilding,
         SINGLE_FLOOR = singleFloorBuilding, SingleFloor = singleFloorBuilding, SingleFloorBuilding = singleFloorBuilding, None = unKnown
