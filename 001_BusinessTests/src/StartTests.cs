@@ -54,6 +54,11 @@ namespace BusinessTests
                 Assert.AreEqual(System.Windows.Forms.DialogResult.Abort, gate.DialogResult);
                 Assert.AreEqual(0, gate.CountLeft);
                 Assert.IsFalse(gate.IsRegistered());
+
+                // A well-formed code typed into the file does not register the program.
+                File.AppendAllText(registrationFile, "ActivationKey=ABCD-EFGH-IJKL-MNOP" + Environment.NewLine);
+                Assert.AreEqual("ABCD-EFGH-IJKL-MNOP", RegistryAccess.ReadKey(RegistryAccess.ActivationKeyParameterName));
+                Assert.IsFalse(new RegistrationForm(null, parameters).IsRegistered());
             }
             finally
             {

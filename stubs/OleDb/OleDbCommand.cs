@@ -1,5 +1,5 @@
-// Stand-in for System.Data.OleDb.OleDbCommand on SQLite (Mono.Data.Sqlite), see the project's shared/DESIGN.md
-// "The database: OleDb -> SQLite stand-in". The SQL text is handed to SQLite unchanged; the parameters are
+// Stand-in for System.Data.OleDb.OleDbCommand on SQLite (Mono.Data.Sqlite), see the README's
+// "Stand-ins (stubs/)". The SQL text is handed to SQLite unchanged; the parameters are
 // bound, as in OleDb, to the `?` markers by position (their names are not used).
 using System.Data.Common;
 using Mono.Data.Sqlite;

@@ -1,5 +1,5 @@
 // Stand-in for System.Data.OleDb.OleDbConnection on SQLite (Mono.Data.Sqlite): Mono has no OleDb and the
-// Jet/ACE engine is not available, see the project's shared/DESIGN.md "The database: OleDb -> SQLite stand-in".
+// Jet/ACE engine is not available, see the README's "Stand-ins (stubs/)".
 // Only `Data Source` is read from the connection string; Provider, User Id, Password, Jet OLEDB:* are ignored.
 using System.Data.Common;
 using System.IO;

@@ -1,5 +1,5 @@
-// Stand-in for System.Data.OleDb.OleDbDataAdapter on SQLite (Mono.Data.Sqlite), see the project's shared/DESIGN.md
-// "The database: OleDb -> SQLite stand-in". Fill, TableMappings and the rest come from DbDataAdapter, which runs
+// Stand-in for System.Data.OleDb.OleDbDataAdapter on SQLite (Mono.Data.Sqlite), see the README's
+// "Stand-ins (stubs/)". Fill, TableMappings and the rest come from DbDataAdapter, which runs
 // the OleDbCommand and reads its OleDbDataReader.
 using System.Data.Common;
 

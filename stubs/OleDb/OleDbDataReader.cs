@@ -1,5 +1,5 @@
-// Stand-in for System.Data.OleDb.OleDbDataReader on SQLite (Mono.Data.Sqlite), see the project's shared/DESIGN.md
-// "The database: OleDb -> SQLite stand-in". It reads through the SQLite reader; SQLite's 64-bit integers are
+// Stand-in for System.Data.OleDb.OleDbDataReader on SQLite (Mono.Data.Sqlite), see the README's
+// "Stand-ins (stubs/)". It reads through the SQLite reader; SQLite's 64-bit integers are
 // handed on as Int32 (Jet has no wider integer, and the code casts count(*) and ids with (int)).
 using System.Collections;
 using System.Data.Common;

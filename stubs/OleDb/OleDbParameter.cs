@@ -1,5 +1,5 @@
-// Stand-in for System.Data.OleDb.OleDbParameter on SQLite (Mono.Data.Sqlite), see the project's shared/DESIGN.md
-// "The database: OleDb -> SQLite stand-in". As in OleDb, the name is not used in binding: values are bound
+// Stand-in for System.Data.OleDb.OleDbParameter on SQLite (Mono.Data.Sqlite), see the README's
+// "Stand-ins (stubs/)". As in OleDb, the name is not used in binding: values are bound
 // to the `?` markers by their position in the command's parameter collection.
 using System.Data.Common;
 

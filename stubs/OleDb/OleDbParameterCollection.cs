@@ -1,5 +1,5 @@
 // Stand-in for System.Data.OleDb.OleDbParameterCollection on SQLite (Mono.Data.Sqlite), see
-// the project's shared/DESIGN.md "The database: OleDb -> SQLite stand-in". A list of OleDbParameter in `?` order.
+// the README's "Stand-ins (stubs/)". A list of OleDbParameter in `?` order.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;

@@ -1,5 +1,5 @@
-// Stand-in for System.Data.OleDb.OleDbType on SQLite (Mono.Data.Sqlite), see the project's shared/DESIGN.md
-// "The database: OleDb -> SQLite stand-in". Only the members the code names, with their OleDb values.
+// Stand-in for System.Data.OleDb.OleDbType on SQLite (Mono.Data.Sqlite), see the README's
+// "Stand-ins (stubs/)". Only the members the code names, with their OleDb values.
 namespace System.Data.OleDb
 {
     public enum OleDbType
