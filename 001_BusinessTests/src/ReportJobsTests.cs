@@ -5,6 +5,7 @@ using JaldeMex.PLM.GuideArchi.Common;
 using JaldeMex.PLM.GuideArchi.Report;
 using JaldeMex.PLM.GuideArchi.UserInterface;
 using JaldeMex.PLM.GuideArchi.WindowControlLibrary;
+using static BusinessTests.MainWindowFixture;
 
 namespace BusinessTests
 {
@@ -278,6 +279,40 @@ namespace BusinessTests
                 ((System.Windows.Forms.Button)synthesis.Controls.Find("buttonMainDistribution", true)[0]).PerformClick();
                 Assert.IsFalse(printEnabled, "another synthesis tab disables it");
             }
+        }
+
+        /// <summary>
+        /// The current solution's synthesis in the program's main window, reached as the program
+        /// reaches it: its sub-distribution step opened and confirmed.
+        /// </summary>
+        private static SyntheseTabControl OpenSynthesisInMainWindow()
+        {
+            infoApplication.FormPrincipal.Dispose();
+            Mainform window = new Mainform();
+            infoApplication.FormPrincipal = window;
+            window.Show();
+            window.ucTabMain.EnableTabSubDistribution = true;
+            Call(window.ucTabMain.SubDistributionPageDetails, "bigActionButton_ConfirmSelection_Click", window, EventArgs.Empty);
+            return window.ucTabMain.SyntheseTabControlDetails;
+        }
+
+        [Test]
+        public void ReportTakesTheTilesSelectionAndDefaultSelectionRestoresTheDefaultTickets()
+        {
+            CriticalPowerSolution().ArchitectureId = "CP_DoubleFeeder_Redundant";
+            SyntheseTabControl synthesis = OpenSynthesisInMainWindow();
+            PictureBoxAG staticSwitch = Field<PictureBoxAG>(synthesis.SyntheseMainDistributionDetails, "pictureBoxAGLevel4_2");
+            Assert.AreEqual("CP_STATIC_SWITCH", staticSwitch.EquipementId);
+
+            // A click on the tile unselects it; then the Report tab, and Print (Mainform.BtnPrint_Click).
+            Call(staticSwitch, "Components_MouseClick", staticSwitch, EventArgs.Empty);
+            ((System.Windows.Forms.Button)synthesis.Controls.Find("buttonReport", true)[0]).PerformClick();
+            synthesis.SyntheseReportDetails.PrintReport();
+            StringAssert.DoesNotContain("Static transfer switch", infoApplication.ReportBuilder.TXTextControl_.Text);
+
+            Call(synthesis.SyntheseReportDetails, "mediumActionButton_Default_Click", synthesis.SyntheseReportDetails, EventArgs.Empty);
+            synthesis.SyntheseReportDetails.PrintReport();
+            StringAssert.Contains("Static transfer switch", infoApplication.ReportBuilder.TXTextControl_.Text);
         }
 
         [Test]

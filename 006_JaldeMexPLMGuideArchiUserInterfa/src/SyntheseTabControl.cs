@@ -64,12 +64,18 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             set { _BackColorSelected = value; }
         }
 
+        /// <summary>
+        /// The default state records only the tiles that are Visible, so the main distribution tab
+        /// is shown while the tiles are reloaded and recorded; the report tab is then shown again.
+        /// </summary>
         private void InitMainDistributionEquipementList(ProjectConfiguration project)
         {
+            tabControlSynthese.SelectedIndex = 0;
             this.SyntheseMainDistributionDetails.SelectValuesAndSaveInConfiguration(project);
             MainDistribElements defaultCheckboxesState = this.SyntheseReportDetails._DefaultCheckboxesState;
             this.SyntheseMainDistributionDetails.SaveMainDistributionCheckboxesDefaultState(ref defaultCheckboxesState);
             this.SyntheseReportDetails._DefaultCheckboxesState = defaultCheckboxesState;
+            tabControlSynthese.SelectedIndex = PageIndexReport;
         }
 
         private void EnableDisablePrintButton(bool Enabled)
@@ -80,13 +86,19 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 
         /// <summary>
         /// Keeps the button images in step with the selected tab, and the Print button enabled
-        /// only on the report tab.
+        /// only on the report tab. Moving to the report tab writes the tiles' selection into the
+        /// solution and reloads the report tickets from it.
         /// </summary>
         private void tabControlSynthese_Selecting(object sender, TabControlCancelEventArgs e)
         {
             buttonMainDistribution.Image = (e.TabPageIndex == 0) ? _ImageSelected : _ImageUnSelected;
             buttonSubDistribution.Image = (e.TabPageIndex == 1) ? _ImageSelected : _ImageUnSelected;
             buttonReport.Image = (e.TabPageIndex == PageIndexReport) ? _ImageSelected : _ImageUnSelected;
+            if (e.TabPageIndex == PageIndexReport)
+            {
+                SyntheseMainDistributionDetails.SetSolutionConfigurationIDsLabels(infoApplication.ProjectConfiguration);
+                SyntheseReportDetails.SelectValues(infoApplication.ProjectConfiguration);
+            }
             EnableDisablePrintButton(e.TabPageIndex == PageIndexReport);
         }
 
