@@ -204,6 +204,22 @@ namespace BusinessTests
             }
         }
 
+        [Test]
+        public void SubDistributionSynthesisOfAnotherSolutionShowsItsBusbarsAfterAnEmptyBusbarTable()
+        {
+            AddConfirmedCircuit(TraditionalSolution(), "HVAC", "HVAC", "LV_SWITCHB", "SWB_MODULAR");
+            using (SyntheseSubDistribution page = new SyntheseSubDistribution())
+            {
+                page.SelectValues(infoApplication.ProjectConfiguration);
+                infoApplication.ApplicationControl.CreateNewSolution(ref infoApplication.ProjectConfiguration);
+                AddConfirmedCircuit(CriticalPowerSolution(), "DC_COOLING", "Cooling", "BUSBAR_TRUNK", "CP_BUS_RISER");
+                page.SelectValues(infoApplication.ProjectConfiguration);
+                System.Collections.Generic.List<string> rows = new System.Collections.Generic.List<string>();
+                CollectRowHeaders(page, rows);
+                CollectionAssert.AreEquivalent(new[] { "Cooling" }, rows);
+            }
+        }
+
         private static void CollectRowHeaders(System.Windows.Forms.Control control, System.Collections.Generic.List<string> rows)
         {
             System.Windows.Forms.DataGridView grid = control as System.Windows.Forms.DataGridView;

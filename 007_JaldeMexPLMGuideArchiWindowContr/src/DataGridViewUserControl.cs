@@ -747,11 +747,12 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         {
             // A column counts as empty only when every cell value is null; an empty string counts
             // as a value. A previously hidden column that has values is shown again, column 0
-            // included.
+            // included. A grid without rows hides no column: their width would go to column 0,
+            // whose width AddRows resets, and the next rows would take it back from the last one.
             int width = 0;
             for (int i = 0; i < this.dataGridView.Columns.Count; i++)
             {
-                bool bFound = false;
+                bool bFound = (this.dataGridView.Rows.Count == 0);
                 bool bOriginalVisibility = this.dataGridView.Columns[i].Visible;
 
                 int j = 0;
@@ -778,8 +779,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             }
 
             // Example: column 3 (original 50) reappears and a visible column of 70 is hidden, so
-            // the last visible column grows by 20. With no rows, every column is hidden and the
-            // width goes to column 0.
+            // the last visible column grows by 20.
             this.dataGridView.Columns[this.GetLastVisibleColumnIndex()].Width += width;
 
             this.SaveWidth();
