@@ -151,6 +151,13 @@ namespace BusinessTests
             Assert.IsTrue(_form.ucTabMain.EnableTabProject, "restored up to its confirmed step");
             Assert.IsFalse(_form.ucTabMain.EnableTabMainDistribution);
             Assert.AreEqual(Path.GetFileNameWithoutExtension(_file), _form.lblProjectName.Text);
+
+            // The project page was filled while hidden and is not painted here.
+            ParameterComboBox sectors = Field<ParameterComboBox>(_form.ucTabMain.projectPageDetails, "parameterComboBoxActivitySector");
+            Assert.IsTrue(sectors.ComboBoxInsideControl.Enabled, "two sectors to choose from");
+            sectors.DisplaySelectedValueAsNonEditableText = true;
+            Assert.IsFalse(sectors.ComboBoxInsideControl.Enabled, "made non-editable");
+            sectors.DisplaySelectedValueAsNonEditableText = false;
         }
 
         [Test]

@@ -105,6 +105,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             set 
             {
                 displaySelectedValueAsNonEditableText = value;
+                // Under Mono a hidden control is not painted, so the style is also applied here.
+                UpdateComboBoxStyle();
                 // Refresh leads to OnPaint, which reapplies UpdateComboBoxStyle, so the new flag
                 // takes effect at once.
                 this.Refresh();
@@ -337,6 +339,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         /// </summary>
         private void ComboBox_SelectedIndexChanged(Object sender, EventArgs e)
         {
+            // Items bound while the control is hidden move the index; no paint may follow.
+            UpdateComboBoxStyle();
             if (this.ComboBox.DropDownStyle != ComboBoxStyle.Simple && this.ComboBox.DroppedDown)
             {
                 // Left to the commit, which compares with the value before the choice.
