@@ -116,6 +116,18 @@ namespace BusinessTests
         }
 
         [Test]
+        public void J18_AProposalLaidOutWhileHiddenKeepsTheIconThatShowsItsDescription()
+        {
+            // The icons are off for critical power; the traditional solution turns them on while
+            // another page shows, as a switch from a synthesis does.
+            OpenSubDistribution("SINGLE_FLOOR_BUILDING", "CRITICAL_BUILDINGS", "HOSPITAL", ApproachTypeList.IDEA);
+            _form.ucTabMain.tabMain.SelectedIndex = (int)MainTabControl.EnumMainTabIndex.PageIndexHome;
+            OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "OFFICE", ApproachTypeList.Trad);
+            UserControlProposalItem centralized = Field<UserControlProposalItem>(Diagram, "userControlParameterProposalItempnlDiagramCentralized");
+            Assert.AreEqual(centralized.Width - centralized.Height, Field<Control>(centralized, "PictureRightControl").Left, "the icon keeps its width at the end of the line");
+        }
+
+        [Test]
         public void J18_ChangedChoicesChangeTheProposalsAndDefaultValuesRestoreThem()
         {
             OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "OFFICE", ApproachTypeList.Trad);

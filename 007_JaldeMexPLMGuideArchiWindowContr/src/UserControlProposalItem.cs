@@ -17,6 +17,11 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         protected PictureBox PictureRightControl;
 
         /// <summary>
+        /// The visibility given to the right picture; its Visible reads false while the line is hidden.
+        /// </summary>
+        private bool rightPictureVisible = true;
+
+        /// <summary>
         /// Raised when the picture at the right of the line is clicked.
         /// </summary>
         public event EventHandler ClickOnRightPicture;
@@ -61,6 +66,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         /// </summary>
         public void setIconRightPictureVisibility(bool visible)
         {
+            this.rightPictureVisible = visible;
             this.PictureRightControl.Visible = visible;
             this.LayoutLine();
         }
@@ -80,7 +86,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             {
                 return;
             }
-            int pictureWidth = this.PictureRightControl.Visible ? this.Height : 0;
+            int pictureWidth = this.rightPictureVisible ? this.Height : 0;
             this.GlobalContainerControl.Size = this.Size;
             this.PictureBackgroundControl.Size = this.Size;
             this.labelControl.Location = new Point(0, 0);
