@@ -222,6 +222,8 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             this.programmableActionButtonMaximize.BackgroundImage = Resources._0___MaxiButton_Normal;
 
             this.toolTip.SetToolTip(this.programmableActionButtonMaximize, infoApplication.UtilFunctionsDatabase.GetApplicationLocalizedLabel(this.toolTip.GetToolTip(this.programmableActionButtonMaximize), "GENERAL_BUTTON_MAXIMIZETOOLTIP"));
+            // Mono applies CenterScreen after Load, which would undo the docked location.
+            this.StartPosition = FormStartPosition.Manual;
             ApplySizeMode();
 
         }
