@@ -87,6 +87,7 @@ INSERT INTO Application_Label_Locale (Application_Label_ID, Locale_ID, Label) VA
 ('SUB_BUTTON_CONFIRM', 'en', 'Confirm'),
 ('SUB_BUTTON_CONFIRMPOPUPADDCIRCUIT', 'en', 'Add'),
 ('SUB_BUTTON_CONFIRMPOPUPDELETEWIZARD', 'en', 'Delete'),
+('SUB_BUTTON_CONFIRMPOPUPRENAMECIRCUIT', 'en', 'Rename'),
 ('SUB_BUTTON_DELETECIRCUIT', 'en', 'Delete the circuit'),
 ('SUB_BUTTON_DISTRIBUTION', 'en', 'Distribution principle'),
 ('SUB_BUTTON_ONELINE', 'en', 'One-line diagram'),

@@ -13,13 +13,13 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         private System.Windows.Forms.Label label_Titre;
         private System.Windows.Forms.Label label_Item;
         private System.Windows.Forms.TextBox textBox_Item;
-        private MediumActionButton mediumActionButton_Confirm;
+        protected MediumActionButton mediumActionButton_Confirm;
         /// <summary>
         /// Same location and size as the confirm button and also returns OK. It is added to
         /// Controls before that button, so it sits above it in the z-order; it shows only while
         /// the confirm button is enabled, so an empty name cannot be confirmed through it.
         /// </summary>
-        private MediumActionButton mediumActionButton_MaskConfirm;
+        protected MediumActionButton mediumActionButton_MaskConfirm;
 
         #region Constructor
 
