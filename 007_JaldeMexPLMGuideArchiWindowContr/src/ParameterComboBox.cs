@@ -105,10 +105,9 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             set 
             {
                 displaySelectedValueAsNonEditableText = value;
-                // Under Mono a hidden control is not painted, so the style is also applied here.
+                // The new flag takes effect at once, painted or not (under Mono a hidden control
+                // is not painted); Refresh redraws the control in its new style.
                 UpdateComboBoxStyle();
-                // Refresh leads to OnPaint, which reapplies UpdateComboBoxStyle, so the new flag
-                // takes effect at once.
                 this.Refresh();
             }
         }
