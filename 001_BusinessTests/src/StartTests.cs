@@ -1,11 +1,13 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using NUnit.Framework;
 using JaldeMex.CS.Registration;
 using JaldeMex.PLM.GuideArchi.Common;
 using JaldeMex.PLM.GuideArchi.Report;
 using JaldeMex.PLM.GuideArchi.UserInterface;
+using JaldeMex.PLM.GuideArchi.WindowControlLibrary;
 
 namespace BusinessTests
 {
@@ -63,6 +65,38 @@ namespace BusinessTests
             finally
             {
                 File.Delete(registrationFile);
+            }
+        }
+
+        /// <summary>
+        /// With two report languages (ReportLanguagesList "en;fr") the report language list is bound
+        /// while the main window is built behind the splash. The window is built and shown as the
+        /// fixtures do, on a thread and in an application domain (so on an X connection) of its
+        /// own: a wait on the splash's message loop fails this test and leaves the others running.
+        /// </summary>
+        [Test]
+        public void TheMainWindowIsBuiltBehindTheSplashWithTwoReportLanguages()
+        {
+            AppDomain domain = AppDomain.CreateDomain("TwoReportLanguages", null, AppDomain.CurrentDomain.SetupInformation);
+            Thread start = new Thread(delegate () { domain.DoCallBack(ShowTheMainWindowWithTwoReportLanguages); });
+            start.IsBackground = true;
+            start.Start();
+            Assert.IsTrue(start.Join(60000), "the main window comes");
+            Assert.AreEqual(2, domain.GetData("ReportLanguages"));
+            AppDomain.Unload(domain);
+        }
+
+        private static void ShowTheMainWindowWithTwoReportLanguages()
+        {
+            SetUpProgramState();
+            infoApplication.ApplicationConfiguration.ReportLocalIdArray = new string[] { "en", "fr" };
+            infoApplication.ApplicationControl.CreateNewProject(ref infoApplication.ProjectConfiguration);
+            using (Mainform form = new Mainform())
+            {
+                infoApplication.FormPrincipal = form;
+                form.Show();
+                AppDomain.CurrentDomain.SetData("ReportLanguages", MainWindowFixture.Field<ParameterComboBox>(
+                    form.ucTabMain.SyntheseTabControlDetails.SyntheseReportDetails, "parameterComboBox_ReportLanguage").Items.Count);
             }
         }
 

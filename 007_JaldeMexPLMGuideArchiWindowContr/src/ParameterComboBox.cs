@@ -338,8 +338,14 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         /// </summary>
         private void ComboBox_SelectedIndexChanged(Object sender, EventArgs e)
         {
-            // Items bound while the control is hidden move the index; no paint may follow.
-            UpdateComboBoxStyle();
+            // Items bound while the control is hidden move the index; no paint may follow. Not
+            // before the control is in a form: a style change from binding done while the main
+            // window is built waits under Mono for an X event that the splash's thread takes, so
+            // there the first paint applies the style.
+            if (this.FindForm() != null)
+            {
+                UpdateComboBoxStyle();
+            }
             if (this.ComboBox.DropDownStyle != ComboBoxStyle.Simple && this.ComboBox.DroppedDown)
             {
                 // Left to the commit, which compares with the value before the choice.
