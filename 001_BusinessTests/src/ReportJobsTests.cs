@@ -329,6 +329,7 @@ namespace BusinessTests
             Call(synthesis.SyntheseReportDetails, "mediumActionButton_Default_Click", synthesis.SyntheseReportDetails, EventArgs.Empty);
             synthesis.SyntheseReportDetails.PrintReport();
             StringAssert.Contains("Static transfer switch", infoApplication.ReportBuilder.TXTextControl_.Text);
+            Assert.IsTrue(infoApplication.ReportBuilder.TXTextControl_.IsDisposed, "the preview is disposed once it closes, not later by the finalizer on its own thread");
         }
 
         [Test]

@@ -1694,9 +1694,11 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
         {
             this.SetSolutionConfigurationIDsLabels(infoApplication.ProjectConfiguration);
             infoApplication.ReportBuilder.CreateFlagFromSolutionConfiguration();
-            WindowControlLibrary.TextControlForm FormData = new WindowControlLibrary.TextControlForm();
-            FormData.LaunchPrint = LaunchPrint;
-            FormData.ShowDialog(this.ParentForm);
+            using (WindowControlLibrary.TextControlForm FormData = new WindowControlLibrary.TextControlForm())
+            {
+                FormData.LaunchPrint = LaunchPrint;
+                FormData.ShowDialog(this.ParentForm);
+            }
         }
         private void bigActionButton_Edit_Click(object sender, System.EventArgs e)
         {
