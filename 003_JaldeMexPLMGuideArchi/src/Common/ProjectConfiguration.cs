@@ -87,7 +87,7 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
             BinaryFormatter bf = new BinaryFormatter();
             bf.Binder = new ProjectFileBinder();
-            FileStream fs = new FileStream(projectConfiguration.ProjectFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs = new FileStream(projectConfiguration.ProjectFilePath, FileMode.Open, FileAccess.Read);
             ProjectConfiguration _ProjectConfiguration = null;
 
             try
@@ -117,12 +117,12 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
             foreach (XmlSchema schema in schemaSet.Schemas())
             {
-                if (File.Exists(Path.GetFileNameWithoutExtension(XmlDirectorie + "\\" + XmlNameFile) + ".xsd"))
+                if (File.Exists(Path.ChangeExtension(XmlDirectorie + "\\" + XmlNameFile, ".xsd")))
                 {
-                    File.Delete(Path.GetFileNameWithoutExtension(XmlDirectorie + "\\" + XmlNameFile) + ".xsd");
+                    File.Delete(Path.ChangeExtension(XmlDirectorie + "\\" + XmlNameFile, ".xsd"));
                 }
 
-                TextWriter swText = File.AppendText(Path.GetFileNameWithoutExtension(XmlDirectorie + "\\" + XmlNameFile) + ".xsd");
+                TextWriter swText = File.AppendText(Path.ChangeExtension(XmlDirectorie + "\\" + XmlNameFile, ".xsd"));
 
                 schema.Write(swText);
 
