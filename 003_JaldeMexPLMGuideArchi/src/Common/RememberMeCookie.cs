@@ -74,7 +74,7 @@ namespace JaldeMex.PLM.GuideArchi.Common
         /// <summary>
         /// Matching uses a plain substring search, so "COUNTRY=" also matches inside "COUNTRYFAX="
         /// or "COUNTRYPHONE=", and "ZIP=" could match inside a value. The first occurrence wins. If
-        /// no "&amp;" follows the key, IndexOf returns -1 and Substring throws.
+        /// no "&amp;" follows the key, the value runs to the end of the string.
         /// </summary>
         private string GetPropertyValue(string completeString, string propertyName)
         {
@@ -84,7 +84,12 @@ namespace JaldeMex.PLM.GuideArchi.Common
             if (completeString.Contains(propertyKey))
             {
                 int startIndex = completeString.IndexOf(propertyKey) + propertyKey.Length;
-                propertyValue = completeString.Substring(startIndex, completeString.IndexOf(cookieParameterSeparator, startIndex) - startIndex);
+                int endIndex = completeString.IndexOf(cookieParameterSeparator, startIndex);
+                if (endIndex < 0)
+                {
+                    endIndex = completeString.Length;
+                }
+                propertyValue = completeString.Substring(startIndex, endIndex - startIndex);
             }
 
             return propertyValue;

@@ -12,8 +12,6 @@ namespace JaldeMex.PLM.GuideArchi.Common
     {
         /// <summary>
         /// Every field written by GetCookieData ends with this separator, including the last one.
-        /// RememberMeCookie.GetPropertyValue depends on that trailing separator to find where a
-        /// value ends.
         /// </summary>
         private const string cookieParameterSeparator = "&";
 
