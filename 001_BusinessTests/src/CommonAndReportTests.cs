@@ -58,15 +58,18 @@ namespace BusinessTests
         public void ReportMarkersAreFilledAndConditionalBlocksKeptOrRemoved()
         {
             string templatePath = Path.Combine(Path.GetTempPath(), "template_" + Guid.NewGuid().ToString("N") + ".rtf");
-            File.WriteAllText(templatePath, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 Report: <ProjectName>\par <IF UPS>UPS chapter<ENDIF UPS>\par <IF CROSSOVER>Crossover chapter<ENDIF CROSSOVER>\par}");
+            File.WriteAllText(templatePath, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 <Title>\par Report: <ProjectName>\par <IF UPS>UPS chapter<ENDIF UPS>\par <IF CROSSOVER>Crossover chapter<ENDIF CROSSOVER>\par}");
             CustomTextControl report = new CustomTextControl();
             try
             {
                 report.Load(templatePath);
+                // A marker at the very start of the text is filled as well as any other.
+                report.replaceTag("Title", "Design report");
                 report.replaceTag("ProjectName", "Hospital North");
                 report.ConvertIfTag("UPS", true);
                 report.ConvertIfTag("CROSSOVER", false);
 
+                StringAssert.StartsWith("Design report", report.Text);
                 StringAssert.Contains("Report: Hospital North", report.Text);
                 StringAssert.Contains("UPS chapter", report.Text);
                 StringAssert.DoesNotContain("Crossover chapter", report.Text);

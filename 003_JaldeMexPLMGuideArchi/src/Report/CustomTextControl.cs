@@ -94,10 +94,11 @@ namespace JaldeMex.PLM.GuideArchi.Report
 
             if (myPosition >= 0)
             {
-                // A found tag becomes a zero-length caret, so the trace text is inserted just
-                // before it.
-                this.Select(myPosition, 0);
+                // The trace text goes just after the found tag, so the tag keeps its position, and
+                // the caret is then put back at the tag for the callers.
+                this.Select(myPosition + TagToFind.Length, 0);
                 this.SaveTraceInSelection("Tag found", TraceText + ".FindTag[" + TagToFind.Substring(1, TagToFind.Length - 2) + "]");
+                this.Select(myPosition, 0);
             }
             else
             {
@@ -111,8 +112,9 @@ namespace JaldeMex.PLM.GuideArchi.Report
             int myPosition = this.Find(TagToFind, start);
             if (myPosition >= 0)
             {
-                this.Select(myPosition, 0);
+                this.Select(myPosition + TagToFind.Length, 0);
                 this.SaveTraceInSelection("Tag found", TraceText + ".FindTag[" + TagToFind.Substring(1, TagToFind.Length - 2) + "]");
+                this.Select(myPosition, 0);
             }
             else
             {
@@ -130,8 +132,8 @@ namespace JaldeMex.PLM.GuideArchi.Report
             Tag = "<" + Tag + ">";
             int Position = 0;
             Position = FindTag(Tag, "");
-            // A tag at position 0 is not replaced because the test is strictly greater than zero.
-            if (Position > 0)
+            // A tag found at any position, including 0, is replaced.
+            if (Position >= 0)
             {
                 this.Select(Position, Tag.Length);
                 this.Selection.Text = Value;
