@@ -125,7 +125,7 @@ namespace JaldeMex.PLM.GuideArchi.Report
             }
             catch (Exception)
             {
-                return true;
+                return false;
             }
         }
         #endregion
@@ -166,13 +166,12 @@ namespace JaldeMex.PLM.GuideArchi.Report
                     case enumerationQuestionnairePropertiesList.AnswerLabel:
                         if (infoApplication.UtilFunctionsDatabaseForReport.LocaleId == solutionConfiguration.LocID)
                         {
-                            name = questionnaireConfiguration.QuestionLabel;
+                            name = questionnaireConfiguration.AnswerLabel;
                         }
                         else
                         {
                             name = infoApplication.UtilFunctionsDatabaseForReport.GetLocaleLabel("CP_Answer", questionnaireConfiguration.AnswerId);
                         }
-                        name = questionnaireConfiguration.AnswerLabel;
                         break;
 
                     // An unlisted property gives the text "No value found" instead of throwing, so
