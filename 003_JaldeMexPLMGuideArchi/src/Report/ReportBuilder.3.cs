@@ -729,9 +729,9 @@ namespace JaldeMex.PLM.GuideArchi.Report
 
                 index += 1;
 
-                // j goes up by 2, so only rows 1, 3, 5 and so on, below rows - 1, are used here.
-                // With 6 rows, j takes 1 and 3. Row 0 is handled above and the last row below.
-                for (int j = 1; j < (params_.Length / 2) - 1; j += 2)
+                // j goes up by 1, so rows 1 to rows - 2 are used here.
+                // With 6 rows, j takes 1 to 4. Row 0 is handled above and the last row below.
+                for (int j = 1; j < (params_.Length / 2) - 1; j++)
                 {
                     if (params_[j, 0] != null)
                     {
