@@ -226,7 +226,7 @@ namespace JaldeMex.PLM.GuideArchi.Report
                     default:
                         hl = new string[1, 1];
                         hl[0, 0] = ("no HyperList found for : " + marker.Replace("<", "_"));
-                        break;
+                        return hl;
                 }
 
                 // The arrays above are sized to every equipment of the level but filled only for
@@ -290,9 +290,12 @@ namespace JaldeMex.PLM.GuideArchi.Report
 
         private string[,] SelectedEquipementInSyntheseReport(Dictionary<string, CircuitConfiguration> circuitConfigurationCollection)
         {
-            // The buffer holds at most 50 distinct selected equipments across all circuits. More
-            // than that overflows the fixed array.
-            string[,] PLMList = new string[50, 2];
+            // The buffer is sized to the total number of equipments across all circuits, so every
+            // distinct selected equipment fits.
+            int capacity = 0;
+            foreach (KeyValuePair<string, CircuitConfiguration> kv in circuitConfigurationCollection)
+                capacity += kv.Value.EquipmentConfigurationCollection.Count;
+            string[,] PLMList = new string[capacity, 2];
             int size = 0;
             foreach (KeyValuePair<string, CircuitConfiguration> kv in circuitConfigurationCollection)
             {
@@ -401,7 +404,7 @@ namespace JaldeMex.PLM.GuideArchi.Report
         {
             foreach (TXTextControl.DocumentTarget dt in tx.DocumentTargets)
             {
-                System.Windows.Forms.MessageBox.Show(dt.ID + " - " + dt.TargetName);
+                System.Diagnostics.Debug.WriteLine(dt.ID + " - " + dt.TargetName);
                 if (dt.TargetName == TargetName)
                     return dt.ID;
             }
