@@ -924,7 +924,6 @@ namespace JaldeMex.PLM.GuideArchi.Report
             // MAX_LOOP is held at 1 for each template insertion and set back to the saved value
             // afterwards.
             int savedMaxLoop = MAX_LOOP;
-            MAX_LOOP = 1;
             int i = 0;
 
             foreach (KeyValuePair<string, EquipmentConfiguration> myEquipementPair in myCircuitConfigurationDictionnary)
