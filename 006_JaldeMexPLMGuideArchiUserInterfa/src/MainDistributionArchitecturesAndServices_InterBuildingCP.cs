@@ -560,6 +560,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 			// Cancelling re-runs the query and re-checks the architecture stored in the project,
 			// which discards the unconfirmed choice.
 			selectSolutionConfigurationValues(project.CurrentSolution);
+			_IsSolutionModified = false;
 			#endregion
 		}
 

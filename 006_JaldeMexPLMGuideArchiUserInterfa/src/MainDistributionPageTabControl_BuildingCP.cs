@@ -282,7 +282,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 		{
 			_projectCurrent = project;
 			MainDistributionParameters_BuildingCPDetails.selectSolutionConfigurationValues(project.CurrentSolution);
-			MainDistributionArchitecturesAndServices_BuildingCPDetails.selectSolutionConfigurationValues(project.CurrentSolution);
+			MainDistributionArchitecturesAndServices_BuildingCPDetails.DoCancelSelection(project);
 		}
 
 		public void SelectValues(ProjectConfiguration project)

@@ -230,7 +230,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             // Both panels are restored from the project's current solution. A null project throws
             // NullReferenceException.
             this.MainDistributionParameters_InterBuildingCPDetails.selectSolutionConfigurationValues(project.CurrentSolution);
-            this.MainDistributionArchitecturesAndServices_InterBuildingCPDetails.selectSolutionConfigurationValues(project.CurrentSolution);
+            this.MainDistributionArchitecturesAndServices_InterBuildingCPDetails.DoCancelSelection(project);
         }
 
         public void SelectValues(Common.ProjectConfiguration project)
