@@ -97,8 +97,8 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 		#endregion
 
 		/// <summary>
-		/// Keeps the button images in step with the selected tab. Only tab 0 can be cancelled, so
-		/// selecting tab 1 always succeeds and enables its button.
+		/// Keeps the button images in step with the selected tab. Tab 1 can be selected only after
+		/// the parameters are confirmed, and selecting it enables its button.
 		/// </summary>
 		private void tabMaindistributionForm_Selecting(object sender, System.Windows.Forms.TabControlCancelEventArgs e)
 		{
@@ -127,6 +127,11 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 							break;
 
 						case 1:	//onglet architecture et services
+							if (AlreadyHandlerConfirmDone == false)
+							{
+								e.Cancel = true;
+								return;
+							}
 							buttonArchiAndServices.Enabled = true;
 							buttonParameters.Image = _ImageUnSelected;
 							buttonArchiAndServices.Image = _ImageSelected;

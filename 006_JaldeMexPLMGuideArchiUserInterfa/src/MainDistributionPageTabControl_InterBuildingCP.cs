@@ -101,6 +101,13 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     break;
                 case 1:
                     {
+                        // Entering the architectures tab is refused until the parameters are
+                        // confirmed.
+                        if (AlreadyHandlerConfirmDone == false)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
                         buttonArchiAndServices.Enabled = true;
                         buttonArchiAndServices.Image = _ImageSelected;
                         buttonParameters.Image = _ImageUnSelected;
