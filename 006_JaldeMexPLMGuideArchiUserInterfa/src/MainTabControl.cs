@@ -100,6 +100,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             }
             catch (SolutionConfigurationException ex)
             {
+                infoApplication.ResumeWindowRedraw(this.Handle);
                 this.displayErrorMessageSolutionParameter(ex.Message);
             }
             
@@ -591,9 +592,10 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 this.panelMediumActionButton.Location = new Point(5, summaryUserControl1.Location.Y - panelMediumActionButton.Height);
                 this.summaryUserControl1.Visible = true;
                 this.treeView.Height = this.panelMediumActionButton.Location.Y - treeView.Location.Y;
-                // Totals are read from the project on every tab change, so ProjectConfiguration
-                // must be set here.
-                this.RefreshSummary();
+                // Totals are read from the project on every tab change while a project is
+                // loaded.
+                if (infoApplication.ProjectConfiguration != null)
+                    this.RefreshSummary();
             }
         }
 
