@@ -472,7 +472,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                                 CtrlTag = Control;
                                 break;
                             }
-                            else
+                            else if (Control.ValueText == currentSolution.SelectedTopologyId)
                             {
                                 CtrlTag = Control;
                                 break;
