@@ -529,7 +529,8 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 
             // Reads the group's currently checked control, which is null if the option list loaded
             // no rows, for example when the locale is null and nothing was filled.
-            DisplayProposalInformation(dataSetDistributionPrinciple1.Distribution_Principle, "TRAD_JPEG_Diagram", "TRAD_RTF_Description", "Distribution_Principle_ID", groupBoxCheckableHighlightablepnlDiagramDistribution.CurrentCheckedControl.ValueText, groupBoxCheckableHighlightablepnlDiagramDistribution.CurrentCheckedControl.LabelText);
+            if (groupBoxCheckableHighlightablepnlDiagramDistribution.CurrentCheckedControl != null)
+                DisplayProposalInformation(dataSetDistributionPrinciple1.Distribution_Principle, "TRAD_JPEG_Diagram", "TRAD_RTF_Description", "Distribution_Principle_ID", groupBoxCheckableHighlightablepnlDiagramDistribution.CurrentCheckedControl.ValueText, groupBoxCheckableHighlightablepnlDiagramDistribution.CurrentCheckedControl.LabelText);
         }
 
     }
