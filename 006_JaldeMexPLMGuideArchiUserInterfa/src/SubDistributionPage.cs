@@ -1274,7 +1274,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 			_CurrentSolutionconfiguration = project.CurrentSolution;
 			
 			// Do recalculation if the page has had 
-			if (this._IsSolutionModified || !_CurrentCircuitconfiguration.ConfirmedCircuitFlag)
+			if (_CurrentCircuitconfiguration != null && (this._IsSolutionModified || !_CurrentCircuitconfiguration.ConfirmedCircuitFlag))
 			{
 				this.Saveconfiguration(IfValidatedGoToSynthesisFlag);
 				_IsSolutionModified = false;
