@@ -129,6 +129,13 @@ namespace BusinessTests
             Assert.AreEqual("QUEST_CRITICAL", solution.QuestionnaireConfiguration.QuestionnaireId);
             Assert.AreEqual("TA_CLINIC", solution.QuestionnaireConfiguration.TypicalApplicationId);
             Assert.AreEqual("2", solution.QuestionnaireConfiguration.QuestionCollection["Q_CRITICALITY"].AnswerId);
+            using (Wizard wizard = new Wizard())
+            {
+                wizard.Show();
+                // Reopened, the wizard shows the saved answers without counting them as a change,
+                // so choosing a typical application asks for no confirmation.
+                Assert.IsFalse(Field<bool>(wizard, "hasChanged"));
+            }
 
             // Confirming the parameters shows the architectures of the solution.
             parameters.DoConfirmSelection(infoApplication.ProjectConfiguration);

@@ -783,6 +783,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 
                             if (result.QuestionCollection.ContainsKey(q.Id))
                             {
+                                q.AnswersComboBox.SelectedIndexChanged -= answersList_SelectedIndexChanged;
                                 try
                                 {
                                     int answerId = int.Parse(result.QuestionCollection[q.Id].AnswerId);
@@ -796,6 +797,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                                 catch (Exception)
                                 {
                                 }
+                                q.AnswersComboBox.SelectedIndexChanged += answersList_SelectedIndexChanged;
                             }
                         }
                     }
@@ -1399,16 +1401,16 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
             string sqlSelect = "SELECT CPQS.Question_Subject_ID, CPQSL.Label,  " +
                 "CPQ.Question_ID, CPQL.Label, " +
                 "CPA.Answer_Value, CPAL.Label " +
-                "FROM (((CP_Question_Subject CPQS INNER JOIN CP_Question_Subject_Locale CPQSL ON CPQS.Question_Subject_ID = CPQSL.Question_Subject_ID) INNER JOIN (CP_Question CPQ INNER JOIN CP_Question_Locale CPQL ON CPQ.Question_ID = CPQL.Question_ID) ON CPQS.Question_Subject_ID = CPQ.Question_Subject_ID) INNER JOIN (CP_Answer CPA LEFT OUTER JOIN CP_Anwser_Locale CPAL ON CPA.Answer_Value = CPAL.Anwser_Value AND CPA.Question_ID = CPAL.Question_ID) ON CPA.Question_ID = CPQ.Question_ID) " +
-                "WHERE CPQL.Locale_ID = ? AND (CPQSL.Locale_ID = ?) AND (CPQS.Questionnaire_ID = ?) AND (isNull(CPAL.Locale_Id) OR CPAL.Locale_ID = ?) " +
+                "FROM (((CP_Question_Subject CPQS INNER JOIN CP_Question_Subject_Locale CPQSL ON CPQS.Question_Subject_ID = CPQSL.Question_Subject_ID) INNER JOIN (CP_Question CPQ INNER JOIN CP_Question_Locale CPQL ON CPQ.Question_ID = CPQL.Question_ID) ON CPQS.Question_Subject_ID = CPQ.Question_Subject_ID) INNER JOIN (CP_Answer CPA LEFT OUTER JOIN (SELECT * FROM CP_Anwser_Locale WHERE Locale_ID = ?) AS CPAL ON CPA.Answer_Value = CPAL.Anwser_Value AND CPA.Question_ID = CPAL.Question_ID) ON CPA.Question_ID = CPQ.Question_ID) " +
+                "WHERE CPQL.Locale_ID = ? AND (CPQSL.Locale_ID = ?) AND (CPQS.Questionnaire_ID = ?) " +
                 "GROUP BY CPQS.Question_Subject_ID, CPQ.Question_ID, CPA.Answer_Value, CPQSL.Label, CPQL.Label, CPAL.Label, CPQS.Displaying_Order, CPQ.Displaying_Order,CPQL.Comment " +
-                "ORDER BY CPQS.Displaying_Order, CPQ.Displaying_Order";
+                "ORDER BY CPQS.Displaying_Order, CPQ.Displaying_Order, CPA.Answer_Value";
 
             command.CommandText = sqlSelect;
+            AddParameter(command, "@AnswerLocaleId", Common.infoApplication.ApplicationConfiguration.LocaleId);
             AddParameter(command, "@QuestionLocaleId", Common.infoApplication.ApplicationConfiguration.LocaleId);
             AddParameter(command, "@SubjectLocaleId", Common.infoApplication.ApplicationConfiguration.LocaleId);
             AddParameter(command, "@QuestionnaireId", this._questionnaireId);
-            AddParameter(command, "@AnswerLocaleId", Common.infoApplication.ApplicationConfiguration.LocaleId);
 
             IDataReader reader = command.ExecuteReader();
             bool hasElement = false;
@@ -1419,10 +1421,10 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                 reader.Close();
                 // Change to default locale
                 command.Parameters.Clear();
+                AddParameter(command, "@AnswerLocaleId", Common.infoApplication.ApplicationConfiguration.enId);
                 AddParameter(command, "@QuestionLocaleId", Common.infoApplication.ApplicationConfiguration.enId);
                 AddParameter(command, "@SubjectLocaleId", Common.infoApplication.ApplicationConfiguration.enId);
                 AddParameter(command, "@QuestionnaireId", this._questionnaireId);
-                AddParameter(command, "@AnswerLocaleId", Common.infoApplication.ApplicationConfiguration.enId);
                 reader = command.ExecuteReader();
                 if (reader.Read())
                 {
