@@ -130,7 +130,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                     }
                     // LParam holds x in the low word and y in the high word, in the receiving
                     // control's client coordinates. For example, 0x00140064 gives (100, 20).
-                    Point location = new Point(m.LParam.ToInt32());
+                    Point location = new Point(unchecked((int)m.LParam.ToInt64()));
                     // Child coordinates are mapped through screen space into the container's
                     // client space.
                     Point point2 = (control != this._container) ? this._container.PointToClient(control.PointToScreen(location)) : location;
