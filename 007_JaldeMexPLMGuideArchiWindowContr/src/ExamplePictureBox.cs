@@ -158,7 +158,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                         int greyValue = (int)((currentColor.R * 0.30) + (currentColor.G * 0.59) + (currentColor.B * 0.11));
 
                         // Set the new grey pixel
-                        bm.SetPixel(x, y, System.Drawing.Color.FromArgb(greyValue, greyValue, greyValue));
+                        bm.SetPixel(x, y, System.Drawing.Color.FromArgb(currentColor.A, greyValue, greyValue, greyValue));
                     }
                 }
 
