@@ -41,8 +41,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
 
 
         /// <summary>
-        /// Children in the order they were added. Each child's order number is its index at add
-        /// time, and that number picks its data row in FillWithDatasource.
+        /// Children in the order they were added. Each child's order number is its list index as of
+        /// the last add, and that number picks its data row in FillWithDatasource.
         /// </summary>
         private List<UserControlCheckableHighlightable> _ListUserControlCheckableHighlightable;
         /// <summary>
@@ -542,7 +542,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         {
 
             _ListUserControlCheckableHighlightable.Add(myUserControlCheckableHighlightable);
-            myUserControlCheckableHighlightable.setOrderNumber(_ListUserControlCheckableHighlightable.Count - 1);
+            for (int i = 0; i < _ListUserControlCheckableHighlightable.Count; i++)
+                _ListUserControlCheckableHighlightable[i].setOrderNumber(i);
         }
 
         private void RemoveUserControlFromOrderedList(UserControlCheckableHighlightable myUserControlCheckableHighlightable)
