@@ -15,6 +15,9 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         // The ListOrderedControl stores the controls contained in this GroupControl, each control is added by its Addition to the Controls collection
         private List<IOrderedControl> _ListOrderedControl;
 
+        // Next order number to give to an added control
+        private int _NextOrderNumber;
+
         private System.ComponentModel.IContainer components;
 
         public GroupControl()
@@ -109,8 +112,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         private void AddUserControlInOrderedList(IOrderedControl myOrderedControl)
         {
             _ListOrderedControl.Add(myOrderedControl);
-            // The number is the position at the moment of adding: first child 0, second 1.
-            myOrderedControl.setOrderNumber(_ListOrderedControl.Count - 1);
+            // Numbers are given in order of adding: first child 0, second 1. A number is not reused.
+            myOrderedControl.setOrderNumber(_NextOrderNumber++);
         }
 
         /// <summary>
