@@ -79,7 +79,9 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         {
             if (this.panel.Controls.Count == 1)
             {
-                e.Control.Dock = DockStyle.Top;
+                e.Control.Location = new Point(0, 0);
+                e.Control.Width = this.panel.ClientSize.Width;
+                e.Control.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             }
             else
             {
