@@ -225,14 +225,14 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         {
             if (_strOldSelectedValue != null)
             {
-                if (this.ComboBoxInsideControl.SelectedValue.ToString() != _strOldSelectedValue)
+                if (GetSelectedValueAsString() != _strOldSelectedValue)
                 {
                     if (this.SelectionChangeCommitted != null)
                     {
                         this.SelectionChangeCommitted(this, e);
                     }
                     // il peut y avoir des double appel a SelectionChangeCommitted donc on sauvegarde l'état dans une variable
-                    _strOldSelectedValue = this.ComboBoxInsideControl.SelectedValue.ToString();
+                    _strOldSelectedValue = GetSelectedValueAsString();
                 }
             }
             else
