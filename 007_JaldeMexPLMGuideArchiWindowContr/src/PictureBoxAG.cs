@@ -38,7 +38,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         private string _EquipementId;
         private int _OrderNumberInOrderedList;
         
-        private bool _IsDisplayed;
+        private bool _IsDisplayed = true;
             
 
         #endregion
