@@ -250,6 +250,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                 infoApplication.FormPrincipal.Location.Y + (infoApplication.FormPrincipal.Height - this.Height) / 2);
 
             mediumActionButton_Confirm.Enabled = false;
+            mediumActionButton_maskCancel.Enabled = textBox_Item.Text.Length > 0;
 
             textBox_Item.Select();
         }
@@ -264,6 +265,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             {
                 mediumActionButton_Confirm.Enabled = false;
             }
+            mediumActionButton_maskCancel.Enabled = mediumActionButton_Confirm.Enabled;
         }
     }
 }
