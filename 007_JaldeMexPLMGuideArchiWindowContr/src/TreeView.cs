@@ -297,6 +297,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                 //delete all
                 _SolutionsDictionnary = new Dictionary<string, TreeViewBlock>();
                 _SolutionsPositionsArray = new ArrayList();
+                _CurrentSolution = null;
+                this._DisplayControlSolution();
 
                 //add solution and choices
                 foreach (KeyValuePair<String, SolutionConfiguration> oneSolution in projectConfiguration.SolutionConfigurationCollection)
