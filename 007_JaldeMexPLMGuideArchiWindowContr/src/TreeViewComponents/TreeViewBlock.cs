@@ -345,6 +345,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary.TreeViewComponents {
                 // groups. The index must be below the number of groups added, or the ArrayList
                 // indexer throws.
                 this._DeleteItemFrom((int)(this._SubBlockIndex[index]));
+                this._SubBlockIndex.RemoveRange(index, this._SubBlockIndex.Count - index);
             }            
         }
     }
