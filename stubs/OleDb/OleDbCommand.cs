@@ -60,17 +60,13 @@ namespace System.Data.OleDb
         public override void Prepare() { }
         protected override DbParameter CreateDbParameter() { return new OleDbParameter(); }
 
-        private static readonly System.Text.RegularExpressions.Regex JetIsNullCall =
-            new System.Text.RegularExpressions.Regex(@"\bisNull\s*\(", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-
         private SqliteCommand CreateSqliteCommand()
         {
             if (Connection == null || Connection.State != ConnectionState.Open)
                 throw new InvalidOperationException("The command requires an open and available Connection.");
             if (CommandType != CommandType.Text)
                 throw new NotSupportedException("Only CommandType.Text is supported.");
-            // Jet's isNull(x) is called as JetIsNull(x) (OleDbConnection.IsNullFunction).
-            SqliteCommand command = new SqliteCommand(JetIsNullCall.Replace(CommandText, "JetIsNull("), Connection.SqliteConnection);
+            SqliteCommand command = new SqliteCommand(CommandText, Connection.SqliteConnection);
             foreach (OleDbParameter parameter in _parameters)
             {
                 // An unnamed SqliteParameter binds to the next `?` in order.

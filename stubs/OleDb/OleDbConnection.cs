@@ -12,9 +12,6 @@ namespace System.Data.OleDb
         private string _connectionString = string.Empty;
         internal SqliteConnection SqliteConnection;
 
-        // SQLite binds the registered functions to each connection it opens.
-        static OleDbConnection() { SqliteFunction.RegisterFunction(typeof(IsNullFunction)); }
-
         public OleDbConnection() { }
 
         public OleDbConnection(string connectionString) { ConnectionString = connectionString; }
@@ -63,16 +60,6 @@ namespace System.Data.OleDb
             builder.FailIfMissing = true;
             SqliteConnection = new SqliteConnection(builder.ConnectionString);
             SqliteConnection.Open();
-        }
-
-        /// <summary>
-        /// Stands for the Jet function isNull(x): 1 if x is NULL, else 0. ISNULL is an SQLite keyword,
-        /// so OleDbCommand hands the calls on under this function's name.
-        /// </summary>
-        [SqliteFunction(Name = "JetIsNull", Arguments = 1, FuncType = FunctionType.Scalar)]
-        internal sealed class IsNullFunction : SqliteFunction
-        {
-            public override object Invoke(object[] args) { return args[0] == null || args[0] is DBNull ? 1 : 0; }
         }
 
         public override void Close()
