@@ -13,7 +13,7 @@ using static BusinessTests.MainWindowFixture;
 namespace BusinessTests
 {
     /// <summary>
-    /// The Home jobs (J4-J12): new project, open (also -F at start), save and exit, help and About,
+    /// The Home jobs: new project, open (also -F at start), save and exit, help and About,
     /// examples, window modes, the solutions tree and summary, and the confirmation on leaving a
     /// page, run through the main window as the program joins it. The message boxes and dialogs are
     /// answered by clicking their buttons, as a user does.

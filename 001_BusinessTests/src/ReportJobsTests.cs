@@ -10,7 +10,7 @@ using static BusinessTests.MainWindowFixture;
 namespace BusinessTests
 {
     /// <summary>
-    /// The synthesis and report jobs (J21-J25, J27): the report built from the shipped templates and the
+    /// The synthesis and report jobs: the report built from the shipped templates and the
     /// product databases through ReportBuilder and the preview form, as the program joins them.
     /// </summary>
     [TestFixture]

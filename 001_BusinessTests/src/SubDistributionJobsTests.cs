@@ -91,7 +91,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J18_CircuitsOfTheActivityAreProposedConfirmedOnSwitchAndConfirmOpensTheSynthesis()
+        public void CircuitsOfTheActivityAreProposedConfirmedOnSwitchAndConfirmOpensTheSynthesis()
         {
             SolutionConfiguration solution = OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "OFFICE", ApproachTypeList.Trad);
 
@@ -116,7 +116,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J18_AProposalLaidOutWhileHiddenKeepsTheIconThatShowsItsDescription()
+        public void AProposalLaidOutWhileHiddenKeepsTheIconThatShowsItsDescription()
         {
             // The icons are off for critical power; the traditional solution turns them on while
             // another page shows, as a switch from a synthesis does.
@@ -128,7 +128,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J18_ChangedChoicesChangeTheProposalsAndDefaultValuesRestoreThem()
+        public void ChangedChoicesChangeTheProposalsAndDefaultValuesRestoreThem()
         {
             OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "OFFICE", ApproachTypeList.Trad);
 
@@ -147,7 +147,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J18_CriticalPowerCircuitsTakeTheirProposalFromTheirRowAndCannotBeAdded()
+        public void CriticalPowerCircuitsTakeTheirProposalFromTheirRowAndCannotBeAdded()
         {
             OpenSubDistribution("SINGLE_FLOOR_BUILDING", "CRITICAL_BUILDINGS", "HOSPITAL", ApproachTypeList.IDEA);
 
@@ -158,7 +158,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J19_TechnologyProposesTheEquipmentThatReachesTheRequiredPerformance()
+        public void TechnologyProposesTheEquipmentThatReachesTheRequiredPerformance()
         {
             SolutionConfiguration solution = OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "OFFICE", ApproachTypeList.Trad);
 
@@ -185,7 +185,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J20_AddRenameAndDeleteACircuit()
+        public void AddRenameAndDeleteACircuit()
         {
             SolutionConfiguration solution = OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "MALL", ApproachTypeList.Trad);
             Assert.IsTrue(Field<Control>(_page, "mediumActionButton_Add").Visible);
@@ -210,7 +210,7 @@ namespace BusinessTests
         }
 
         [Test]
-        public void J20_TheLastCircuitIsNeverDeletedAndAnEmptyNameCannotBeConfirmed()
+        public void TheLastCircuitIsNeverDeletedAndAnEmptyNameCannotBeConfirmed()
         {
             SolutionConfiguration solution = OpenSubDistribution("SINGLE_ONE_FLOOR_BUILDING", "COMMERCIAL_BUILDINGS", "MALL", ApproachTypeList.Trad);
             Call(_page, "removeAddedCicuit", "LIGHTING");

@@ -1,6 +1,6 @@
 -- Rows both main databases share: the English labels of the screens (GetApplicationLocalizedLabel;
 -- TREEVIEW_LABEL_<PARAMETER> are tree view patterns where |*| stands for the value), the report
--- languages, the parameter tool-tips and the fixed ids the code compares (gaps/schema.md 7.2).
+-- languages, the parameter tool-tips and the fixed ids the code compares.
 INSERT INTO Application_Label_Locale (Application_Label_ID, Locale_ID, Label) VALUES
 ('EXAMPLES_ALL', 'en', 'All'),
 ('EXAMPLES_BUTTON_CLOSE', 'en', 'Close'),

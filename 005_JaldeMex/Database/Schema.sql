@@ -1,5 +1,5 @@
 -- Schema of the two main databases (traditional and critical power): every table and column
--- the code reads (gaps/schema.md). Ids and locales are text compared without case, as in Access;
+-- the code reads. Ids and locales are text compared without case, as in Access;
 -- Yes/No columns are BOOLEAN 0/1; names with spaces (and one trailing space) are kept exactly.
 -- Read by Traditional.sql and CriticalPower.sql.
 -- ===== Application / infrastructure =====

@@ -440,7 +440,7 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
 
             }
 
-            // 25-06-2012 : Task #569: Archi Guide - ToolTip on Activity sector
+            // ToolTip on Activity sector
             _activitySectorToolTip = ((Mainform)infoApplication.FormPrincipal).GetParameterToolTip(dbDataAdapterActivitySector.SelectCommand.Connection, "Activity_Sector", infoApplication.ApplicationConfiguration.LocaleId); ;
             // The tooltip text is fetched once and re-applied after each list rebuild.
             toolTip1.SetToolTip(parameterComboBoxActivitySector.ComboBoxInsideControl, _activitySectorToolTip);
