@@ -1262,7 +1262,6 @@ namespace JaldeMex.PLM.GuideArchi.UserInterface
                     if (mainDistributionLevelConfiguration.EquipmentConfigurationCollection.Count > 0)
                     {
                         mainEquipmentControlIndex += 1;
-                        synthesisMaindistributionTicketSpecProduct = new SynthesisMaindistributionTicketSpecProduct();
                         synthesisMaindistributionTicketSpecProduct = (SynthesisMaindistributionTicketSpecProduct)this.groupControlMainDistributionEquipements.ListOrderedControl[mainEquipmentControlIndex];
                         synthesisMaindistributionTicketSpecProduct.MainDistributionLevelId = numLevel.ToString();
                         synthesisMaindistributionTicketSpecProduct.IsDisplayed = true;

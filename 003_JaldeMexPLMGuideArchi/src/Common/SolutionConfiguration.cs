@@ -946,17 +946,16 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
         /// <summary>
         /// Returns 0 when the collection is null or holds no entry for the level. Keys are the
-        /// level's integer value as text: for an Int32, GetHashCode returns the value itself, so a
-        /// level with value 2 uses the key "2".
+        /// level's integer value as text, so a level with value 2 uses the key "2".
         /// </summary>
         public int GetMainDistributionLevelEquipmentsCount(MainDistributionLevelConfiguration.MainDistributionLevels myMainDistributionLevel)
         {
             int lValue = 0;
             if (this.MainDistributionLevelConfigurationCollection != null)
             {
-                if (this.MainDistributionLevelConfigurationCollection.ContainsKey(((int)myMainDistributionLevel).GetHashCode().ToString()))
+                if (this.MainDistributionLevelConfigurationCollection.ContainsKey(((int)myMainDistributionLevel).ToString()))
                 {
-                    lValue = this.MainDistributionLevelConfigurationCollection[((int)myMainDistributionLevel).GetHashCode().ToString()].EquipmentConfigurationCollection.Count;
+                    lValue = this.MainDistributionLevelConfigurationCollection[((int)myMainDistributionLevel).ToString()].EquipmentConfigurationCollection.Count;
                 }
             }
             return lValue;

@@ -54,19 +54,19 @@ namespace JaldeMex.PLM.GuideArchi.Report
                     // Replace removes every copy of that exact text, not just the first one.
                     textline = textline.Replace(sectionToRemove, "\\r\\n");
 
-                    string test = string.Copy(savedFile);
+                    string correctedFile = savedFile;
                     // "_MOD" goes in four characters before the end, ahead of a three-letter
                     // extension such as ".rtf", so "report.rtf" becomes "report_MOD.rtf".
-                    test = test.Insert(test.Length - 4, "_MOD");
+                    correctedFile = correctedFile.Insert(correctedFile.Length - 4, "_MOD");
                     // Adds another "_MOD" until no file has the name, so an existing file is never
                     // overwritten ("report_MOD_MOD.rtf", and so on).
-                    while (File.Exists(test))
+                    while (File.Exists(correctedFile))
                     {
-                        test = test.Insert(test.Length - 4, "_MOD");
+                        correctedFile = correctedFile.Insert(correctedFile.Length - 4, "_MOD");
                        
                     }
 
-                    StreamWriter sw = new StreamWriter(test);
+                    StreamWriter sw = new StreamWriter(correctedFile);
                     sw.Write(textline);
                     sw.Close();
 
@@ -74,8 +74,8 @@ namespace JaldeMex.PLM.GuideArchi.Report
                     File.Delete(savedFile);
                     // The corrected text goes to a temporary name first and is copied back over
                     // the original name, so the caller keeps the same path.
-                    File.Copy(test, savedFile);
-                    File.Delete(test);
+                    File.Copy(correctedFile, savedFile);
+                    File.Delete(correctedFile);
 
                     infoApplication.FormPrincipal.Cursor = Cursors.Arrow;
                 }
