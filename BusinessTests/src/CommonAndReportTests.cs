@@ -8,7 +8,7 @@ using JaldeMex.PLM.GuideArchi.Report;
 namespace BusinessTests
 {
     /// <summary>
-    /// The database label look-up and the report's marker filling, through 003's own classes.
+    /// The database label look-up and the report's marker filling, through the library's own classes.
     /// </summary>
     [TestFixture]
     public class CommonAndReportTests

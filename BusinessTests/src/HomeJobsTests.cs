@@ -29,7 +29,7 @@ namespace BusinessTests
         {
             StartTests.SetUpProgramState();
             infoApplication.loadApplicationFile = null;
-            infoApplication.loadApplicationFile.DatafileParentDirectoryPath = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "005_JaldeMex", "Data"));
+            infoApplication.loadApplicationFile.DatafileParentDirectoryPath = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "JaldeMex.PLM.GuideArchi.SGAMain", "Data"));
             _form = new Mainform();
             // The program ends the splash in the window's Load; here the window is not shown.
             Call(_form, "EndLoadSplash");

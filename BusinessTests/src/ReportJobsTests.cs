@@ -20,13 +20,13 @@ namespace BusinessTests
         private string _DataFolder;
 
         /// <summary>
-        /// The program's data folder (005_JaldeMex\Data) as the tests' settings find it: they name no
+        /// The program's data folder (JaldeMex.PLM.GuideArchi.SGAMain\Data) as the tests' settings find it: they name no
         /// sub-folders, so every file of an offer sits in <offer>\EDA\ and the report models in
         /// <offer>\EDA\<locale>\.
         /// </summary>
         private static string CopyProgramDataFolder()
         {
-            string programData = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "005_JaldeMex", "Data"));
+            string programData = Path.GetFullPath(Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "..", "JaldeMex.PLM.GuideArchi.SGAMain", "Data"));
             string copy = Path.Combine(Path.GetTempPath(), "data_" + Guid.NewGuid().ToString("N"));
             foreach (string file in Directory.GetFiles(programData, "*", SearchOption.AllDirectories))
             {
