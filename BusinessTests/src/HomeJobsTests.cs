@@ -3,6 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using NUnit.Framework;
 using JaldeMex.PLM.GuideArchi.Common;
@@ -160,12 +162,25 @@ namespace BusinessTests
             sectors.DisplaySelectedValueAsNonEditableText = false;
         }
 
+        [Serializable]
+        private class OtherObject : ISerializable
+        {
+            public static int Built;
+            public OtherObject() { }
+            protected OtherObject(SerializationInfo info, StreamingContext context) { Built++; }
+            public void GetObjectData(SerializationInfo info, StreamingContext context) { }
+        }
+
         [Test]
         public void AnEmptyOrUnreadableProjectFileGivesTheErrorAndAnEmptyProject()
         {
-            foreach (string content in new[] { "", "not a project" })
+            foreach (string content in new[] { "", "not a project", null })
             {
-                File.WriteAllText(_file, content);
+                if (content != null)
+                    File.WriteAllText(_file, content);
+                else
+                    using (FileStream stream = File.Create(_file))
+                        new BinaryFormatter().Serialize(stream, new OtherObject());
                 infoApplication.startupFileName = _file;
                 ArrayList answered = Answer("OK");
                 Call(_form, "SGAMainForm_Load", _form, EventArgs.Empty);
@@ -174,6 +189,7 @@ namespace BusinessTests
                 Assert.AreEqual(1, infoApplication.ProjectConfiguration.GetSolutionsCount());
                 Assert.IsNull(infoApplication.ProjectConfiguration.ProjectFilePath);
             }
+            Assert.AreEqual(0, OtherObject.Built, "an object of another type is not read back");
         }
 
         [Test]

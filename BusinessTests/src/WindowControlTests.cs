@@ -45,5 +45,22 @@ namespace BusinessTests
             Assert.IsTrue(committed, "handlers see the flag already set");
             form.Close();
         }
+
+        [Test]
+        public void ComboUserControlRaisesItemChangedAndGridHidesItsRowHeaderColumn()
+        {
+            ModifiedComboUserControl combo = new ModifiedComboUserControl();
+            int changes = 0;
+            combo.itemChanged += delegate { changes++; };
+            combo.ComboBoxInsideUserControl.SelectedIndex = 1;
+            Assert.AreEqual(1, changes);
+            combo.Size = new System.Drawing.Size(399, 60);
+            Assert.AreEqual(combo.ComboBoxInsideUserControl.Height, combo.Height);
+
+            DataGridViewUserControl grid = new DataGridViewUserControl();
+            grid.AddColumns(new[] { "A" }, new[] { 50 });
+            grid.RowHeaderVisible = false;
+            Assert.IsFalse(grid.RowHeaderVisible);
+        }
     }
 }

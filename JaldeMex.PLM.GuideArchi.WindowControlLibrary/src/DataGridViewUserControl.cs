@@ -489,7 +489,8 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
         }
 
         /// <summary>
-        /// Judged by column 0's width, not by its Visible property.
+        /// Judged by column 0's Visible property, as AddRows hides it; the grid keeps a hidden
+        /// column's width at 2 or more.
         /// </summary>
         public bool RowHeaderVisible
         {
@@ -497,7 +498,7 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             {
                 if (this.dataGridView.Columns.Count > 0)
                 {
-                    if (this.dataGridView.Columns[0].Width == 0) return false;
+                    if (!this.dataGridView.Columns[0].Visible) return false;
                     else return true;
                 }
                 return false;
@@ -510,17 +511,17 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
                     if (this.dataGridView.Columns.Count > 0)
                     {
                         this.dataGridView.Columns[0].Width = this._RowHeaderWidth;
+                        this.dataGridView.Columns[0].Visible = true;
                     }
                 }
                 else
                 {
                     if (this.dataGridView.Columns.Count > 0)
                     {
-                        // 2 is the smallest MinimumWidth the grid accepts, so it is lowered before
-                        // narrowing. ColumnWidthChanged also uses it as the margin left in the
-                        // neighbour column.
+                        // 2 is the smallest MinimumWidth the grid accepts. ColumnWidthChanged uses
+                        // it as the margin left in the neighbour column.
                         this.dataGridView.Columns[0].MinimumWidth = 2;
-                        this.dataGridView.Columns[0].Width = 0;
+                        this.dataGridView.Columns[0].Visible = false;
                     }
                 }
             }

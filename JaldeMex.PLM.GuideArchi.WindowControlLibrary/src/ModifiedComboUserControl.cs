@@ -143,11 +143,13 @@ namespace JaldeMex.PLM.GuideArchi.WindowControlLibrary
             this.modifiedCombo1.Name = "modifiedCombo1";
             this.modifiedCombo1.Size = new System.Drawing.Size(399, 21);
             this.modifiedCombo1.TabIndex = 0;
+            this.modifiedCombo1.SelectedIndexChanged += new System.EventHandler(this.ComboBox_SelectedIndexChanged);
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.modifiedCombo1);
             this.Name = "ModifiedComboUserControl";
             this.Size = new System.Drawing.Size(399, 29);
+            this.SizeChanged += new System.EventHandler(this.ComboBoxUserControl_SizeChanged);
             this.ResumeLayout(false);
         }
 

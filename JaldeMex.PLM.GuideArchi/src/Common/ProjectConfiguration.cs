@@ -45,27 +45,46 @@ namespace JaldeMex.PLM.GuideArchi.Common
 
         private sealed class ProjectFileBinder : SerializationBinder
         {
-            private static readonly string[] _BlockedTypes =
+            // Only the types that a project file holds are read back; the enums of this assembly are
+            // read too.
+            private static readonly Type[] _AllowedTypes =
             {
-                "System.DelegateSerializationHolder",
-                "System.Security.Principal.WindowsIdentity",
-                "System.Security.Claims.",
-                "System.Windows.Data.ObjectDataProvider",
-                "System.Collections.Generic.SortedSet",
-                "TextFormattingRunProperties"
+                typeof(ProjectConfiguration), typeof(SolutionConfiguration), typeof(MainDistributionLevelConfiguration),
+                typeof(CircuitConfiguration), typeof(EquipmentConfiguration), typeof(QuestionnaireConfiguration),
+                typeof(QuestionConfiguration), typeof(String), typeof(Boolean), typeof(Int32), typeof(DateTime),
+                typeof(Nullable<>), typeof(Dictionary<,>), typeof(KeyValuePair<,>),
+                EqualityComparer<String>.Default.GetType().GetGenericTypeDefinition()
             };
+
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray)
+                {
+                    return IsAllowed(type.GetElementType());
+                }
+                if (type.IsGenericType)
+                {
+                    foreach (Type argument in type.GetGenericArguments())
+                    {
+                        if (!IsAllowed(argument))
+                        {
+                            return false;
+                        }
+                    }
+                    type = type.GetGenericTypeDefinition();
+                }
+                return Array.IndexOf(_AllowedTypes, type) >= 0 || (type.IsEnum && type.Assembly == typeof(ProjectConfiguration).Assembly);
+            }
 
             public override Type BindToType(string assemblyName, string typeName)
             {
-                foreach (string blockedType in _BlockedTypes)
+                Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                if (type == null || !IsAllowed(type))
                 {
-                    if (typeName != null && typeName.Contains(blockedType))
-                    {
-                        throw new SerializationException("Type not allowed in a project file : " + typeName);
-                    }
+                    throw new SerializationException("Type not allowed in a project file : " + typeName);
                 }
 
-                return null;
+                return type;
             }
         }
 
